@@ -1,0 +1,24 @@
+/*
+ * Gives managed code get and set access to the body's message and storage event handlers, each
+ * passed across the COM boundary as a VARIANT.
+ */
+namespace MSHTML
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Guid("30510795-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) 0x1040)]
+    [ComImport]
+    public interface IHTMLBodyElement4
+    {
+        [DispId(-2147412002)]
+        object onmessage { [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        /// <summary>
+        /// This DispId is not next to onmessage's, so each value must match the engine's own
+        /// identifier rather than follow a sequence.
+        /// </summary>
+        [DispId(-2147412012)]
+        object onstorage { [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+    }
+}
