@@ -18,36 +18,28 @@ namespace MSHTML
     /// as not marshalled back. The parameterless select-start delegate at the end of the namespace
     /// has a different signature, so a method written for this one cannot bind to it.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents2_onselectstartEventHandler([In] [MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
 
     /// <summary>
-    /// FHidden flags the type as hidden in the type library, so object browsers leave it out.
-    /// ComVisible false keeps the delegate itself from being exposed to COM. Both attributes recur
+    /// ComVisible false keeps the delegate itself from being exposed to COM. The attribute recurs
     /// on all delegates in this namespace.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onactivateEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onafterupdateEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforeactivateEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforecopyEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforecutEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforedeactivateEventHandler();
 
@@ -55,19 +47,15 @@ namespace MSHTML
     /// Unlike the other before-prefixed delegates (activate, copy, cut, deactivate, paste and
     /// update), which all return bool, this one is void.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onbeforeeditfocusEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforepasteEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onbeforeupdateEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onblurEventHandler();
 
@@ -75,11 +63,9 @@ namespace MSHTML
     /// The data-binding notifications (cellchange, dataavailable, datasetchanged and
     /// datasetcomplete) are all void, so their handlers return no result.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_oncellchangeEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onchangeEventHandler();
 
@@ -88,15 +74,12 @@ namespace MSHTML
     /// mouseup are void, so one method cannot be subscribed to both without changing its return
     /// type.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onclickEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_oncontextmenuEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_oncontrolselectEventHandler();
 
@@ -104,31 +87,24 @@ namespace MSHTML
     /// The clipboard delegates (copy, cut and paste) return bool, and so do their before-prefixed
     /// counterparts.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_oncopyEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_oncutEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondataavailableEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondatasetchangedEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondatasetcompleteEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondblclickEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondeactivateEventHandler();
 
@@ -136,31 +112,24 @@ namespace MSHTML
     /// Within the drag family, drag, dragenter, dragover, dragstart and drop return bool, while
     /// dragend and dragleave are void. A shared drag handler therefore needs two method versions.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondragEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondragendEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondragenterEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_ondragleaveEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondragoverEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondragstartEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_ondropEventHandler();
 
@@ -168,53 +137,42 @@ namespace MSHTML
     /// Of the three update delegates, afterupdate is void while beforeupdate and errorupdate return
     /// bool.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onerrorupdateEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onfilterchangeEventHandler();
 
     /// <summary>
     /// The focus delegates (blur, focus, focusin and focusout) are all void.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onfocusEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onfocusinEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onfocusoutEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onhelpEventHandler();
 
     /// <summary>
     /// Keyboard delegates are mixed: keydown and keyup are void, while keypress returns bool.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onkeydownEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onkeypressEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onkeyupEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onlayoutcompleteEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onlosecaptureEventHandler();
 
@@ -222,43 +180,33 @@ namespace MSHTML
     /// The button, enter, leave, move, out and over mouse delegates are void. Mousewheel is the
     /// only mouse delegate that returns bool.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmousedownEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmouseenterEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmouseleaveEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmousemoveEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmouseoutEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmouseoverEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmouseupEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onmousewheelEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmoveEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onmoveendEventHandler();
 
@@ -266,39 +214,30 @@ namespace MSHTML
     /// Move and resize follow the same pattern. The start delegate returns bool, while the plain
     /// and end delegates are void.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onmovestartEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onpageEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onpasteEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onpropertychangeEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onreadystatechangeEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onresizeEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onresizeendEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onresizestartEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onrowenterEventHandler();
 
@@ -306,23 +245,18 @@ namespace MSHTML
     /// Among the row delegates, only rowexit returns bool. Rowenter, rowsdelete and rowsinserted
     /// are void.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onrowexitEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onrowsdeleteEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onrowsinsertedEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onscrollEventHandler();
 
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void HTMLTextContainerEvents_onselectEventHandler();
 
@@ -331,7 +265,6 @@ namespace MSHTML
     /// event. Because their parameter lists differ, neither type can be assigned to the other, and
     /// a handler must match the event interface it subscribes to.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate bool HTMLTextContainerEvents_onselectstartEventHandler();
 }

@@ -1,0 +1,14 @@
+/*
+ * Declares the COM interface of an attribute node made by the document's attribute factories. This
+ * project only passes it along, so it declares no members; a caller reaches the engine object's
+ * members late-bound.
+ */
+namespace MSHTML
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("3050F4B0-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(4160)]
+    public interface IHTMLDOMAttribute
+    {
+    }
+}

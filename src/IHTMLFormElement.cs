@@ -1,0 +1,14 @@
+/*
+ * Declares the COM interface of a form, as reached from a control or label inside it. This project
+ * only passes it along, so it declares no members; a caller reaches the engine object's members
+ * late-bound.
+ */
+namespace MSHTML
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("3050F1F7-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(4160)]
+    public interface IHTMLFormElement
+    {
+    }
+}
