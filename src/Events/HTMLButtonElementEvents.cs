@@ -1,0 +1,337 @@
+/*
+ * The HTMLButtonElementEvents event set: the dispatch interface through which the engine fires its
+ * events, each bound by its DispId, one delegate per event, and the fields of
+ * HTMLButtonElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
+ * connection.
+ */
+namespace MSHTML
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("3050F2B3-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    public interface HTMLButtonElementEvents
+    {
+        [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onhelp();
+        [DispId(-600), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onclick();
+        [DispId(-601), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondblclick();
+        [DispId(-603), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onkeypress();
+        [DispId(-602), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onkeydown();
+        [DispId(-604), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onkeyup();
+        [DispId(-2147418103), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseout();
+        [DispId(-2147418104), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseover();
+        [DispId(-606), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmousemove();
+        [DispId(-605), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmousedown();
+        [DispId(-607), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseup();
+        [DispId(-2147418100), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onselectstart();
+        [DispId(-2147418095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfilterchange();
+        [DispId(-2147418101), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragstart();
+        [DispId(-2147418108), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforeupdate();
+        [DispId(-2147418107), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onafterupdate();
+        [DispId(-2147418099), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onerrorupdate();
+        [DispId(-2147418106), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onrowexit();
+        [DispId(-2147418105), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowenter();
+        [DispId(-2147418098), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondatasetchanged();
+        [DispId(-2147418097), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondataavailable();
+        [DispId(-2147418096), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondatasetcomplete();
+        [DispId(-2147418094), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onlosecapture();
+        [DispId(-2147418093), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onpropertychange();
+        [DispId(1014), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onscroll();
+        [DispId(-2147418111), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocus();
+        [DispId(-2147418112), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onblur();
+        [DispId(1016), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onresize();
+        [DispId(-2147418092), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondrag();
+        [DispId(-2147418091), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondragend();
+        [DispId(-2147418090), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragenter();
+        [DispId(-2147418089), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragover();
+        [DispId(-2147418088), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondragleave();
+        [DispId(-2147418087), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondrop();
+        [DispId(-2147418083), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforecut();
+        [DispId(-2147418086), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncut();
+        [DispId(-2147418082), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforecopy();
+        [DispId(-2147418085), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncopy();
+        [DispId(-2147418081), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforepaste();
+        [DispId(-2147418084), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onpaste();
+        [DispId(1023), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncontextmenu();
+        [DispId(-2147418080), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowsdelete();
+        [DispId(-2147418079), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowsinserted();
+        [DispId(-2147418078), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void oncellchange();
+        [DispId(-609), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onreadystatechange();
+        [DispId(1027), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onbeforeeditfocus();
+        [DispId(1030), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onlayoutcomplete();
+        [DispId(1031), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onpage();
+        [DispId(1034), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforedeactivate();
+        [DispId(1047), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforeactivate();
+        [DispId(1035), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmove();
+        [DispId(1036), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncontrolselect();
+        [DispId(1038), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onmovestart();
+        [DispId(1039), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmoveend();
+        [DispId(1040), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onresizestart();
+        [DispId(1041), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onresizeend();
+        [DispId(1042), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseenter();
+        [DispId(1043), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseleave();
+        [DispId(1033), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onmousewheel();
+        [DispId(1044), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onactivate();
+        [DispId(1045), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondeactivate();
+        [DispId(1048), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocusin();
+        [DispId(1049), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocusout();
+    }
+
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onhelpEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onclickEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondblclickEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onkeypressEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onkeydownEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onkeyupEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmouseoutEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmouseoverEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmousemoveEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmousedownEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmouseupEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onselectstartEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onfilterchangeEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondragstartEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforeupdateEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onafterupdateEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onerrorupdateEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onrowexitEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onrowenterEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondatasetchangedEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondataavailableEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondatasetcompleteEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onlosecaptureEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onpropertychangeEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onscrollEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onfocusEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onblurEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onresizeEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondragEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondragendEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondragenterEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondragoverEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondragleaveEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_ondropEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforecutEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_oncutEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforecopyEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_oncopyEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforepasteEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onpasteEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_oncontextmenuEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onrowsdeleteEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onrowsinsertedEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_oncellchangeEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onreadystatechangeEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onbeforeeditfocusEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onlayoutcompleteEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onpageEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforedeactivateEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onbeforeactivateEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmoveEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_oncontrolselectEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onmovestartEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmoveendEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onresizestartEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onresizeendEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmouseenterEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onmouseleaveEventHandler();
+    [ComVisible(false)]
+    public delegate bool HTMLButtonElementEvents_onmousewheelEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onactivateEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_ondeactivateEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onfocusinEventHandler();
+    [ComVisible(false)]
+    public delegate void HTMLButtonElementEvents_onfocusoutEventHandler();
+
+    public sealed partial class HTMLButtonElementEvents_SinkHelper : HTMLButtonElementEvents
+    {
+        public HTMLButtonElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLButtonElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLButtonElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLButtonElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLButtonElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLButtonElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLButtonElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLButtonElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLButtonElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLButtonElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLButtonElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLButtonElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLButtonElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLButtonElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLButtonElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLButtonElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLButtonElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLButtonElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLButtonElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLButtonElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLButtonElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLButtonElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLButtonElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLButtonElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLButtonElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLButtonElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLButtonElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLButtonElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLButtonElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLButtonElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLButtonElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLButtonElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+        public HTMLButtonElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLButtonElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLButtonElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLButtonElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLButtonElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLButtonElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLButtonElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLButtonElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLButtonElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLButtonElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLButtonElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLButtonElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLButtonElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLButtonElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLButtonElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLButtonElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLButtonElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLButtonElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLButtonElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLButtonElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLButtonElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLButtonElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLButtonElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLButtonElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLButtonElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLButtonElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLButtonElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLButtonElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLButtonElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLButtonElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLButtonElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public int m_dwCookie;
+    }
+}

@@ -1,0 +1,336 @@
+/*
+ * The HTMLScriptEvents2 event set: the dispatch interface through which the engine fires its
+ * events, each bound by its DispId, one delegate per event, and the fields of
+ * HTMLScriptEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ */
+namespace MSHTML
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("3050F621-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    public interface HTMLScriptEvents2
+    {
+        [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onhelp([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-600), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onclick([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-601), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondblclick([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-603), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onkeypress([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-602), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onkeydown([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-604), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onkeyup([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418103), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseout([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418104), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseover([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-606), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmousemove([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-605), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmousedown([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-607), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseup([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418100), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onselectstart([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfilterchange([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418101), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragstart([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418108), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforeupdate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418107), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onafterupdate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418099), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onerrorupdate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418106), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onrowexit([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418105), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowenter([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418098), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondatasetchanged([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418097), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondataavailable([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418096), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondatasetcomplete([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418094), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onlosecapture([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418093), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onpropertychange([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1014), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onscroll([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418111), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocus([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418112), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onblur([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1016), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onresize([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418092), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondrag([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418091), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondragend([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418090), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragenter([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418089), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondragover([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418088), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondragleave([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418087), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool ondrop([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418083), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforecut([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418086), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncut([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418082), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforecopy([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418085), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncopy([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418081), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforepaste([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418084), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onpaste([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1023), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncontextmenu([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418080), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowsdelete([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418079), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onrowsinserted([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-2147418078), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void oncellchange([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(-609), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onreadystatechange([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1030), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onlayoutcomplete([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1031), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onpage([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1042), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseenter([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1043), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmouseleave([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1044), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onactivate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1045), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void ondeactivate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1034), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforedeactivate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1047), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onbeforeactivate([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1048), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocusin([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1049), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onfocusout([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1035), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmove([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1036), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool oncontrolselect([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1038), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onmovestart([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1039), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onmoveend([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1040), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onresizestart([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1041), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onresizeend([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1033), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        bool onmousewheel([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+        [DispId(1002), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void onerror([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+    }
+
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onhelpEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onclickEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondblclickEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onkeypressEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onkeydownEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onkeyupEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmouseoutEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmouseoverEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmousemoveEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmousedownEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmouseupEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onselectstartEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onfilterchangeEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondragstartEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforeupdateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onafterupdateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onerrorupdateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onrowexitEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onrowenterEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondatasetchangedEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondataavailableEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondatasetcompleteEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onlosecaptureEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onpropertychangeEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onscrollEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onfocusEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onblurEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onresizeEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondragEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondragendEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondragenterEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondragoverEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondragleaveEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_ondropEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforecutEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_oncutEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforecopyEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_oncopyEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforepasteEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onpasteEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_oncontextmenuEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onrowsdeleteEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onrowsinsertedEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_oncellchangeEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onreadystatechangeEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onlayoutcompleteEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onpageEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmouseenterEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmouseleaveEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onactivateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_ondeactivateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforedeactivateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onbeforeactivateEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onfocusinEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onfocusoutEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmoveEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_oncontrolselectEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onmovestartEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onmoveendEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onresizestartEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onresizeendEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate bool HTMLScriptEvents2_onmousewheelEventHandler(IHTMLEventObj pEvtObj);
+    [ComVisible(false)]
+    public delegate void HTMLScriptEvents2_onerrorEventHandler(IHTMLEventObj pEvtObj);
+
+    public sealed partial class HTMLScriptEvents2_SinkHelper : HTMLScriptEvents2
+    {
+        public HTMLScriptEvents2_onhelpEventHandler m_onhelpDelegate;
+        public HTMLScriptEvents2_onclickEventHandler m_onclickDelegate;
+        public HTMLScriptEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLScriptEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLScriptEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLScriptEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLScriptEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLScriptEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLScriptEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLScriptEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLScriptEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLScriptEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLScriptEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLScriptEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLScriptEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLScriptEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLScriptEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLScriptEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLScriptEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLScriptEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLScriptEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLScriptEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLScriptEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLScriptEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLScriptEvents2_onscrollEventHandler m_onscrollDelegate;
+        public HTMLScriptEvents2_onfocusEventHandler m_onfocusDelegate;
+        public HTMLScriptEvents2_onblurEventHandler m_onblurDelegate;
+        public HTMLScriptEvents2_onresizeEventHandler m_onresizeDelegate;
+        public HTMLScriptEvents2_ondragEventHandler m_ondragDelegate;
+        public HTMLScriptEvents2_ondragendEventHandler m_ondragendDelegate;
+        public HTMLScriptEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLScriptEvents2_ondragoverEventHandler m_ondragoverDelegate;
+        public HTMLScriptEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLScriptEvents2_ondropEventHandler m_ondropDelegate;
+        public HTMLScriptEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLScriptEvents2_oncutEventHandler m_oncutDelegate;
+        public HTMLScriptEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLScriptEvents2_oncopyEventHandler m_oncopyDelegate;
+        public HTMLScriptEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLScriptEvents2_onpasteEventHandler m_onpasteDelegate;
+        public HTMLScriptEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLScriptEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLScriptEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLScriptEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLScriptEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLScriptEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLScriptEvents2_onpageEventHandler m_onpageDelegate;
+        public HTMLScriptEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLScriptEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLScriptEvents2_onactivateEventHandler m_onactivateDelegate;
+        public HTMLScriptEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLScriptEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLScriptEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLScriptEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLScriptEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLScriptEvents2_onmoveEventHandler m_onmoveDelegate;
+        public HTMLScriptEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLScriptEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLScriptEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLScriptEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLScriptEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLScriptEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLScriptEvents2_onerrorEventHandler m_onerrorDelegate;
+        public int m_dwCookie;
+    }
+}
