@@ -1,10 +1,13 @@
 /*
  * The HTMLAnchorEvents event set: the dispatch interface through which the engine fires its events,
- * each bound by its DispId, one delegate per event, and the fields of HTMLAnchorEvents_SinkHelper
- * that hold the assigned handlers and the cookie of its connection.
+ * each bound by its DispId, one delegate per event, the fields of HTMLAnchorEvents_SinkHelper that
+ * hold the assigned handlers and the cookie of its connection, and HTMLAnchorEvents_Event, through
+ * which a caller subscribes handlers; HTMLAnchorEvents_EventProvider connects the sink to the event
+ * source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -332,5 +335,403 @@ namespace MSHTML
         public HTMLAnchorEvents_onfocusinEventHandler m_onfocusinDelegate;
         public HTMLAnchorEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLAnchorEvents), typeof(HTMLAnchorEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLAnchorEvents_Event
+    {
+        event HTMLAnchorEvents_onhelpEventHandler onhelp;
+        event HTMLAnchorEvents_onclickEventHandler onclick;
+        event HTMLAnchorEvents_ondblclickEventHandler ondblclick;
+        event HTMLAnchorEvents_onkeypressEventHandler onkeypress;
+        event HTMLAnchorEvents_onkeydownEventHandler onkeydown;
+        event HTMLAnchorEvents_onkeyupEventHandler onkeyup;
+        event HTMLAnchorEvents_onmouseoutEventHandler onmouseout;
+        event HTMLAnchorEvents_onmouseoverEventHandler onmouseover;
+        event HTMLAnchorEvents_onmousemoveEventHandler onmousemove;
+        event HTMLAnchorEvents_onmousedownEventHandler onmousedown;
+        event HTMLAnchorEvents_onmouseupEventHandler onmouseup;
+        event HTMLAnchorEvents_onselectstartEventHandler onselectstart;
+        event HTMLAnchorEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLAnchorEvents_ondragstartEventHandler ondragstart;
+        event HTMLAnchorEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLAnchorEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLAnchorEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLAnchorEvents_onrowexitEventHandler onrowexit;
+        event HTMLAnchorEvents_onrowenterEventHandler onrowenter;
+        event HTMLAnchorEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLAnchorEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLAnchorEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLAnchorEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLAnchorEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLAnchorEvents_onscrollEventHandler onscroll;
+        event HTMLAnchorEvents_onfocusEventHandler onfocus;
+        event HTMLAnchorEvents_onblurEventHandler onblur;
+        event HTMLAnchorEvents_onresizeEventHandler onresize;
+        event HTMLAnchorEvents_ondragEventHandler ondrag;
+        event HTMLAnchorEvents_ondragendEventHandler ondragend;
+        event HTMLAnchorEvents_ondragenterEventHandler ondragenter;
+        event HTMLAnchorEvents_ondragoverEventHandler ondragover;
+        event HTMLAnchorEvents_ondragleaveEventHandler ondragleave;
+        event HTMLAnchorEvents_ondropEventHandler ondrop;
+        event HTMLAnchorEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLAnchorEvents_oncutEventHandler oncut;
+        event HTMLAnchorEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLAnchorEvents_oncopyEventHandler oncopy;
+        event HTMLAnchorEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLAnchorEvents_onpasteEventHandler onpaste;
+        event HTMLAnchorEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLAnchorEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLAnchorEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLAnchorEvents_oncellchangeEventHandler oncellchange;
+        event HTMLAnchorEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLAnchorEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLAnchorEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLAnchorEvents_onpageEventHandler onpage;
+        event HTMLAnchorEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLAnchorEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLAnchorEvents_onmoveEventHandler onmove;
+        event HTMLAnchorEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLAnchorEvents_onmovestartEventHandler onmovestart;
+        event HTMLAnchorEvents_onmoveendEventHandler onmoveend;
+        event HTMLAnchorEvents_onresizestartEventHandler onresizestart;
+        event HTMLAnchorEvents_onresizeendEventHandler onresizeend;
+        event HTMLAnchorEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLAnchorEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLAnchorEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLAnchorEvents_onactivateEventHandler onactivate;
+        event HTMLAnchorEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLAnchorEvents_onfocusinEventHandler onfocusin;
+        event HTMLAnchorEvents_onfocusoutEventHandler onfocusout;
+    }
+
+    public sealed class HTMLAnchorEvents_EventProvider : HTMLAnchorEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLAnchorEvents_SinkHelper> connection;
+
+        public HTMLAnchorEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLAnchorEvents_SinkHelper>(
+                eventSource, typeof(HTMLAnchorEvents).GUID, () => new HTMLAnchorEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLAnchorEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLAnchorEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLAnchorEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLAnchorEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLAnchorEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLAnchorEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLAnchorEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,10 +1,13 @@
 /*
  * The HTMLAnchorEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLAnchorEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLAnchorEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLAnchorEvents2_Event, through which a caller subscribes handlers;
+ * HTMLAnchorEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -327,5 +330,397 @@ namespace MSHTML
         public HTMLAnchorEvents2_onresizeendEventHandler m_onresizeendDelegate;
         public HTMLAnchorEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLAnchorEvents2), typeof(HTMLAnchorEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLAnchorEvents2_Event
+    {
+        event HTMLAnchorEvents2_onhelpEventHandler onhelp;
+        event HTMLAnchorEvents2_onclickEventHandler onclick;
+        event HTMLAnchorEvents2_ondblclickEventHandler ondblclick;
+        event HTMLAnchorEvents2_onkeypressEventHandler onkeypress;
+        event HTMLAnchorEvents2_onkeydownEventHandler onkeydown;
+        event HTMLAnchorEvents2_onkeyupEventHandler onkeyup;
+        event HTMLAnchorEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLAnchorEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLAnchorEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLAnchorEvents2_onmousedownEventHandler onmousedown;
+        event HTMLAnchorEvents2_onmouseupEventHandler onmouseup;
+        event HTMLAnchorEvents2_onselectstartEventHandler onselectstart;
+        event HTMLAnchorEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLAnchorEvents2_ondragstartEventHandler ondragstart;
+        event HTMLAnchorEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLAnchorEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLAnchorEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLAnchorEvents2_onrowexitEventHandler onrowexit;
+        event HTMLAnchorEvents2_onrowenterEventHandler onrowenter;
+        event HTMLAnchorEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLAnchorEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLAnchorEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLAnchorEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLAnchorEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLAnchorEvents2_onscrollEventHandler onscroll;
+        event HTMLAnchorEvents2_onfocusEventHandler onfocus;
+        event HTMLAnchorEvents2_onblurEventHandler onblur;
+        event HTMLAnchorEvents2_onresizeEventHandler onresize;
+        event HTMLAnchorEvents2_ondragEventHandler ondrag;
+        event HTMLAnchorEvents2_ondragendEventHandler ondragend;
+        event HTMLAnchorEvents2_ondragenterEventHandler ondragenter;
+        event HTMLAnchorEvents2_ondragoverEventHandler ondragover;
+        event HTMLAnchorEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLAnchorEvents2_ondropEventHandler ondrop;
+        event HTMLAnchorEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLAnchorEvents2_oncutEventHandler oncut;
+        event HTMLAnchorEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLAnchorEvents2_oncopyEventHandler oncopy;
+        event HTMLAnchorEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLAnchorEvents2_onpasteEventHandler onpaste;
+        event HTMLAnchorEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLAnchorEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLAnchorEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLAnchorEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLAnchorEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLAnchorEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLAnchorEvents2_onpageEventHandler onpage;
+        event HTMLAnchorEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLAnchorEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLAnchorEvents2_onactivateEventHandler onactivate;
+        event HTMLAnchorEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLAnchorEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLAnchorEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLAnchorEvents2_onfocusinEventHandler onfocusin;
+        event HTMLAnchorEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLAnchorEvents2_onmoveEventHandler onmove;
+        event HTMLAnchorEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLAnchorEvents2_onmovestartEventHandler onmovestart;
+        event HTMLAnchorEvents2_onmoveendEventHandler onmoveend;
+        event HTMLAnchorEvents2_onresizestartEventHandler onresizestart;
+        event HTMLAnchorEvents2_onresizeendEventHandler onresizeend;
+        event HTMLAnchorEvents2_onmousewheelEventHandler onmousewheel;
+    }
+
+    public sealed class HTMLAnchorEvents2_EventProvider : HTMLAnchorEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLAnchorEvents2_SinkHelper> connection;
+
+        public HTMLAnchorEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLAnchorEvents2_SinkHelper>(
+                eventSource, typeof(HTMLAnchorEvents2).GUID, () => new HTMLAnchorEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLAnchorEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLAnchorEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

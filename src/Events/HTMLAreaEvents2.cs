@@ -1,10 +1,13 @@
 /*
  * The HTMLAreaEvents2 event set: the dispatch interface through which the engine fires its events,
- * each bound by its DispId, one delegate per event, and the fields of HTMLAreaEvents2_SinkHelper
- * that hold the assigned handlers and the cookie of its connection.
+ * each bound by its DispId, one delegate per event, the fields of HTMLAreaEvents2_SinkHelper that
+ * hold the assigned handlers and the cookie of its connection, and HTMLAreaEvents2_Event, through
+ * which a caller subscribes handlers; HTMLAreaEvents2_EventProvider connects the sink to the event
+ * source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -327,5 +330,397 @@ namespace MSHTML
         public HTMLAreaEvents2_onresizeendEventHandler m_onresizeendDelegate;
         public HTMLAreaEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLAreaEvents2), typeof(HTMLAreaEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLAreaEvents2_Event
+    {
+        event HTMLAreaEvents2_onhelpEventHandler onhelp;
+        event HTMLAreaEvents2_onclickEventHandler onclick;
+        event HTMLAreaEvents2_ondblclickEventHandler ondblclick;
+        event HTMLAreaEvents2_onkeypressEventHandler onkeypress;
+        event HTMLAreaEvents2_onkeydownEventHandler onkeydown;
+        event HTMLAreaEvents2_onkeyupEventHandler onkeyup;
+        event HTMLAreaEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLAreaEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLAreaEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLAreaEvents2_onmousedownEventHandler onmousedown;
+        event HTMLAreaEvents2_onmouseupEventHandler onmouseup;
+        event HTMLAreaEvents2_onselectstartEventHandler onselectstart;
+        event HTMLAreaEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLAreaEvents2_ondragstartEventHandler ondragstart;
+        event HTMLAreaEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLAreaEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLAreaEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLAreaEvents2_onrowexitEventHandler onrowexit;
+        event HTMLAreaEvents2_onrowenterEventHandler onrowenter;
+        event HTMLAreaEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLAreaEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLAreaEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLAreaEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLAreaEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLAreaEvents2_onscrollEventHandler onscroll;
+        event HTMLAreaEvents2_onfocusEventHandler onfocus;
+        event HTMLAreaEvents2_onblurEventHandler onblur;
+        event HTMLAreaEvents2_onresizeEventHandler onresize;
+        event HTMLAreaEvents2_ondragEventHandler ondrag;
+        event HTMLAreaEvents2_ondragendEventHandler ondragend;
+        event HTMLAreaEvents2_ondragenterEventHandler ondragenter;
+        event HTMLAreaEvents2_ondragoverEventHandler ondragover;
+        event HTMLAreaEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLAreaEvents2_ondropEventHandler ondrop;
+        event HTMLAreaEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLAreaEvents2_oncutEventHandler oncut;
+        event HTMLAreaEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLAreaEvents2_oncopyEventHandler oncopy;
+        event HTMLAreaEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLAreaEvents2_onpasteEventHandler onpaste;
+        event HTMLAreaEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLAreaEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLAreaEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLAreaEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLAreaEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLAreaEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLAreaEvents2_onpageEventHandler onpage;
+        event HTMLAreaEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLAreaEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLAreaEvents2_onactivateEventHandler onactivate;
+        event HTMLAreaEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLAreaEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLAreaEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLAreaEvents2_onfocusinEventHandler onfocusin;
+        event HTMLAreaEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLAreaEvents2_onmoveEventHandler onmove;
+        event HTMLAreaEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLAreaEvents2_onmovestartEventHandler onmovestart;
+        event HTMLAreaEvents2_onmoveendEventHandler onmoveend;
+        event HTMLAreaEvents2_onresizestartEventHandler onresizestart;
+        event HTMLAreaEvents2_onresizeendEventHandler onresizeend;
+        event HTMLAreaEvents2_onmousewheelEventHandler onmousewheel;
+    }
+
+    public sealed class HTMLAreaEvents2_EventProvider : HTMLAreaEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLAreaEvents2_SinkHelper> connection;
+
+        public HTMLAreaEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLAreaEvents2_SinkHelper>(
+                eventSource, typeof(HTMLAreaEvents2).GUID, () => new HTMLAreaEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLAreaEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLAreaEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLAreaEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLAreaEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLAreaEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLAreaEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLAreaEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLButtonElementEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLButtonElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLButtonElementEvents_Event, through which a caller subscribes handlers;
+ * HTMLButtonElementEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -333,5 +335,403 @@ namespace MSHTML
         public HTMLButtonElementEvents_onfocusinEventHandler m_onfocusinDelegate;
         public HTMLButtonElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLButtonElementEvents), typeof(HTMLButtonElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLButtonElementEvents_Event
+    {
+        event HTMLButtonElementEvents_onhelpEventHandler onhelp;
+        event HTMLButtonElementEvents_onclickEventHandler onclick;
+        event HTMLButtonElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLButtonElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLButtonElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLButtonElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLButtonElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLButtonElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLButtonElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLButtonElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLButtonElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLButtonElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLButtonElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLButtonElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLButtonElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLButtonElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLButtonElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLButtonElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLButtonElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLButtonElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLButtonElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLButtonElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLButtonElementEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLButtonElementEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLButtonElementEvents_onscrollEventHandler onscroll;
+        event HTMLButtonElementEvents_onfocusEventHandler onfocus;
+        event HTMLButtonElementEvents_onblurEventHandler onblur;
+        event HTMLButtonElementEvents_onresizeEventHandler onresize;
+        event HTMLButtonElementEvents_ondragEventHandler ondrag;
+        event HTMLButtonElementEvents_ondragendEventHandler ondragend;
+        event HTMLButtonElementEvents_ondragenterEventHandler ondragenter;
+        event HTMLButtonElementEvents_ondragoverEventHandler ondragover;
+        event HTMLButtonElementEvents_ondragleaveEventHandler ondragleave;
+        event HTMLButtonElementEvents_ondropEventHandler ondrop;
+        event HTMLButtonElementEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLButtonElementEvents_oncutEventHandler oncut;
+        event HTMLButtonElementEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLButtonElementEvents_oncopyEventHandler oncopy;
+        event HTMLButtonElementEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLButtonElementEvents_onpasteEventHandler onpaste;
+        event HTMLButtonElementEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLButtonElementEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLButtonElementEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLButtonElementEvents_oncellchangeEventHandler oncellchange;
+        event HTMLButtonElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLButtonElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLButtonElementEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLButtonElementEvents_onpageEventHandler onpage;
+        event HTMLButtonElementEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLButtonElementEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLButtonElementEvents_onmoveEventHandler onmove;
+        event HTMLButtonElementEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLButtonElementEvents_onmovestartEventHandler onmovestart;
+        event HTMLButtonElementEvents_onmoveendEventHandler onmoveend;
+        event HTMLButtonElementEvents_onresizestartEventHandler onresizestart;
+        event HTMLButtonElementEvents_onresizeendEventHandler onresizeend;
+        event HTMLButtonElementEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLButtonElementEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLButtonElementEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLButtonElementEvents_onactivateEventHandler onactivate;
+        event HTMLButtonElementEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLButtonElementEvents_onfocusinEventHandler onfocusin;
+        event HTMLButtonElementEvents_onfocusoutEventHandler onfocusout;
+    }
+
+    public sealed class HTMLButtonElementEvents_EventProvider : HTMLButtonElementEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLButtonElementEvents_SinkHelper> connection;
+
+        public HTMLButtonElementEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLButtonElementEvents_SinkHelper>(
+                eventSource, typeof(HTMLButtonElementEvents).GUID, () => new HTMLButtonElementEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLButtonElementEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLButtonElementEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLControlElementEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLControlElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLControlElementEvents_Event, through which a caller subscribes handlers;
+ * HTMLControlElementEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -333,5 +335,403 @@ namespace MSHTML
         public HTMLControlElementEvents_onfocusinEventHandler m_onfocusinDelegate;
         public HTMLControlElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLControlElementEvents), typeof(HTMLControlElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLControlElementEvents_Event
+    {
+        event HTMLControlElementEvents_onhelpEventHandler onhelp;
+        event HTMLControlElementEvents_onclickEventHandler onclick;
+        event HTMLControlElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLControlElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLControlElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLControlElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLControlElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLControlElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLControlElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLControlElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLControlElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLControlElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLControlElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLControlElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLControlElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLControlElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLControlElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLControlElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLControlElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLControlElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLControlElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLControlElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLControlElementEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLControlElementEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLControlElementEvents_onscrollEventHandler onscroll;
+        event HTMLControlElementEvents_onfocusEventHandler onfocus;
+        event HTMLControlElementEvents_onblurEventHandler onblur;
+        event HTMLControlElementEvents_onresizeEventHandler onresize;
+        event HTMLControlElementEvents_ondragEventHandler ondrag;
+        event HTMLControlElementEvents_ondragendEventHandler ondragend;
+        event HTMLControlElementEvents_ondragenterEventHandler ondragenter;
+        event HTMLControlElementEvents_ondragoverEventHandler ondragover;
+        event HTMLControlElementEvents_ondragleaveEventHandler ondragleave;
+        event HTMLControlElementEvents_ondropEventHandler ondrop;
+        event HTMLControlElementEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLControlElementEvents_oncutEventHandler oncut;
+        event HTMLControlElementEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLControlElementEvents_oncopyEventHandler oncopy;
+        event HTMLControlElementEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLControlElementEvents_onpasteEventHandler onpaste;
+        event HTMLControlElementEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLControlElementEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLControlElementEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLControlElementEvents_oncellchangeEventHandler oncellchange;
+        event HTMLControlElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLControlElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLControlElementEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLControlElementEvents_onpageEventHandler onpage;
+        event HTMLControlElementEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLControlElementEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLControlElementEvents_onmoveEventHandler onmove;
+        event HTMLControlElementEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLControlElementEvents_onmovestartEventHandler onmovestart;
+        event HTMLControlElementEvents_onmoveendEventHandler onmoveend;
+        event HTMLControlElementEvents_onresizestartEventHandler onresizestart;
+        event HTMLControlElementEvents_onresizeendEventHandler onresizeend;
+        event HTMLControlElementEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLControlElementEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLControlElementEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLControlElementEvents_onactivateEventHandler onactivate;
+        event HTMLControlElementEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLControlElementEvents_onfocusinEventHandler onfocusin;
+        event HTMLControlElementEvents_onfocusoutEventHandler onfocusout;
+    }
+
+    public sealed class HTMLControlElementEvents_EventProvider : HTMLControlElementEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLControlElementEvents_SinkHelper> connection;
+
+        public HTMLControlElementEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLControlElementEvents_SinkHelper>(
+                eventSource, typeof(HTMLControlElementEvents).GUID, () => new HTMLControlElementEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLControlElementEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLControlElementEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLControlElementEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLControlElementEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLControlElementEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLControlElementEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLControlElementEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLControlElementEvents2 event set: the dispatch interface through which the engine fires
- * its events, each bound by its DispId, one delegate per event, and the fields of
+ * its events, each bound by its DispId, one delegate per event, the fields of
  * HTMLControlElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLControlElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLControlElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -328,5 +330,397 @@ namespace MSHTML
         public HTMLControlElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
         public HTMLControlElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLControlElementEvents2), typeof(HTMLControlElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLControlElementEvents2_Event
+    {
+        event HTMLControlElementEvents2_onhelpEventHandler onhelp;
+        event HTMLControlElementEvents2_onclickEventHandler onclick;
+        event HTMLControlElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLControlElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLControlElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLControlElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLControlElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLControlElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLControlElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLControlElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLControlElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLControlElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLControlElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLControlElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLControlElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLControlElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLControlElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLControlElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLControlElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLControlElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLControlElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLControlElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLControlElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLControlElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLControlElementEvents2_onscrollEventHandler onscroll;
+        event HTMLControlElementEvents2_onfocusEventHandler onfocus;
+        event HTMLControlElementEvents2_onblurEventHandler onblur;
+        event HTMLControlElementEvents2_onresizeEventHandler onresize;
+        event HTMLControlElementEvents2_ondragEventHandler ondrag;
+        event HTMLControlElementEvents2_ondragendEventHandler ondragend;
+        event HTMLControlElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLControlElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLControlElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLControlElementEvents2_ondropEventHandler ondrop;
+        event HTMLControlElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLControlElementEvents2_oncutEventHandler oncut;
+        event HTMLControlElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLControlElementEvents2_oncopyEventHandler oncopy;
+        event HTMLControlElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLControlElementEvents2_onpasteEventHandler onpaste;
+        event HTMLControlElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLControlElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLControlElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLControlElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLControlElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLControlElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLControlElementEvents2_onpageEventHandler onpage;
+        event HTMLControlElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLControlElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLControlElementEvents2_onactivateEventHandler onactivate;
+        event HTMLControlElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLControlElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLControlElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLControlElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLControlElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLControlElementEvents2_onmoveEventHandler onmove;
+        event HTMLControlElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLControlElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLControlElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLControlElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLControlElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLControlElementEvents2_onmousewheelEventHandler onmousewheel;
+    }
+
+    public sealed class HTMLControlElementEvents2_EventProvider : HTMLControlElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLControlElementEvents2_SinkHelper> connection;
+
+        public HTMLControlElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLControlElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLControlElementEvents2).GUID, () => new HTMLControlElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLControlElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLControlElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,10 +1,13 @@
 /*
  * The HTMLDocumentEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLDocumentEvents_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLDocumentEvents_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLDocumentEvents_Event, through which a caller subscribes handlers;
+ * HTMLDocumentEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -207,5 +210,253 @@ namespace MSHTML
         public HTMLDocumentEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
         public HTMLDocumentEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLDocumentEvents), typeof(HTMLDocumentEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLDocumentEvents_Event
+    {
+        event HTMLDocumentEvents_onhelpEventHandler onhelp;
+        event HTMLDocumentEvents_onclickEventHandler onclick;
+        event HTMLDocumentEvents_ondblclickEventHandler ondblclick;
+        event HTMLDocumentEvents_onkeydownEventHandler onkeydown;
+        event HTMLDocumentEvents_onkeyupEventHandler onkeyup;
+        event HTMLDocumentEvents_onkeypressEventHandler onkeypress;
+        event HTMLDocumentEvents_onmousedownEventHandler onmousedown;
+        event HTMLDocumentEvents_onmousemoveEventHandler onmousemove;
+        event HTMLDocumentEvents_onmouseupEventHandler onmouseup;
+        event HTMLDocumentEvents_onmouseoutEventHandler onmouseout;
+        event HTMLDocumentEvents_onmouseoverEventHandler onmouseover;
+        event HTMLDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLDocumentEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLDocumentEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLDocumentEvents_onrowexitEventHandler onrowexit;
+        event HTMLDocumentEvents_onrowenterEventHandler onrowenter;
+        event HTMLDocumentEvents_ondragstartEventHandler ondragstart;
+        event HTMLDocumentEvents_onselectstartEventHandler onselectstart;
+        event HTMLDocumentEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLDocumentEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLDocumentEvents_onstopEventHandler onstop;
+        event HTMLDocumentEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLDocumentEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLDocumentEvents_oncellchangeEventHandler oncellchange;
+        event HTMLDocumentEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLDocumentEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLDocumentEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLDocumentEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLDocumentEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLDocumentEvents_onselectionchangeEventHandler onselectionchange;
+        event HTMLDocumentEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLDocumentEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLDocumentEvents_onfocusinEventHandler onfocusin;
+        event HTMLDocumentEvents_onfocusoutEventHandler onfocusout;
+        event HTMLDocumentEvents_onactivateEventHandler onactivate;
+        event HTMLDocumentEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLDocumentEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLDocumentEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+    }
+
+    public sealed class HTMLDocumentEvents_EventProvider : HTMLDocumentEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLDocumentEvents_SinkHelper> connection;
+
+        public HTMLDocumentEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLDocumentEvents_SinkHelper>(
+                eventSource, typeof(HTMLDocumentEvents).GUID, () => new HTMLDocumentEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLDocumentEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onstopEventHandler onstop
+        {
+            add => connection.Add(sink => sink.m_onstopDelegate += value);
+            remove => connection.Remove(sink => sink.m_onstopDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLDocumentEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onselectionchangeEventHandler onselectionchange
+        {
+            add => connection.Add(sink => sink.m_onselectionchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectionchangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,10 +1,13 @@
 /*
  * The HTMLDocumentEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLDocumentEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLDocumentEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLDocumentEvents2_Event, through which a caller subscribes handlers;
+ * HTMLDocumentEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -207,5 +210,253 @@ namespace MSHTML
         public HTMLDocumentEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
         public HTMLDocumentEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLDocumentEvents2), typeof(HTMLDocumentEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLDocumentEvents2_Event
+    {
+        event HTMLDocumentEvents2_onhelpEventHandler onhelp;
+        event HTMLDocumentEvents2_onclickEventHandler onclick;
+        event HTMLDocumentEvents2_ondblclickEventHandler ondblclick;
+        event HTMLDocumentEvents2_onkeydownEventHandler onkeydown;
+        event HTMLDocumentEvents2_onkeyupEventHandler onkeyup;
+        event HTMLDocumentEvents2_onkeypressEventHandler onkeypress;
+        event HTMLDocumentEvents2_onmousedownEventHandler onmousedown;
+        event HTMLDocumentEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLDocumentEvents2_onmouseupEventHandler onmouseup;
+        event HTMLDocumentEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLDocumentEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLDocumentEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLDocumentEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLDocumentEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLDocumentEvents2_onrowexitEventHandler onrowexit;
+        event HTMLDocumentEvents2_onrowenterEventHandler onrowenter;
+        event HTMLDocumentEvents2_ondragstartEventHandler ondragstart;
+        event HTMLDocumentEvents2_onselectstartEventHandler onselectstart;
+        event HTMLDocumentEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLDocumentEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLDocumentEvents2_onstopEventHandler onstop;
+        event HTMLDocumentEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLDocumentEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLDocumentEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLDocumentEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLDocumentEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLDocumentEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLDocumentEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLDocumentEvents2_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLDocumentEvents2_onselectionchangeEventHandler onselectionchange;
+        event HTMLDocumentEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLDocumentEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLDocumentEvents2_onfocusinEventHandler onfocusin;
+        event HTMLDocumentEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLDocumentEvents2_onactivateEventHandler onactivate;
+        event HTMLDocumentEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLDocumentEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLDocumentEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+    }
+
+    public sealed class HTMLDocumentEvents2_EventProvider : HTMLDocumentEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLDocumentEvents2_SinkHelper> connection;
+
+        public HTMLDocumentEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLDocumentEvents2_SinkHelper>(
+                eventSource, typeof(HTMLDocumentEvents2).GUID, () => new HTMLDocumentEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLDocumentEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onstopEventHandler onstop
+        {
+            add => connection.Add(sink => sink.m_onstopDelegate += value);
+            remove => connection.Remove(sink => sink.m_onstopDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onselectionchangeEventHandler onselectionchange
+        {
+            add => connection.Add(sink => sink.m_onselectionchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectionchangeDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLDocumentEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,10 +1,13 @@
 /*
  * The HTMLElementEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -327,5 +330,397 @@ namespace MSHTML
         public HTMLElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
         public HTMLElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLElementEvents2), typeof(HTMLElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLElementEvents2_Event
+    {
+        event HTMLElementEvents2_onhelpEventHandler onhelp;
+        event HTMLElementEvents2_onclickEventHandler onclick;
+        event HTMLElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLElementEvents2_onscrollEventHandler onscroll;
+        event HTMLElementEvents2_onfocusEventHandler onfocus;
+        event HTMLElementEvents2_onblurEventHandler onblur;
+        event HTMLElementEvents2_onresizeEventHandler onresize;
+        event HTMLElementEvents2_ondragEventHandler ondrag;
+        event HTMLElementEvents2_ondragendEventHandler ondragend;
+        event HTMLElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLElementEvents2_ondropEventHandler ondrop;
+        event HTMLElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLElementEvents2_oncutEventHandler oncut;
+        event HTMLElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLElementEvents2_oncopyEventHandler oncopy;
+        event HTMLElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLElementEvents2_onpasteEventHandler onpaste;
+        event HTMLElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLElementEvents2_onpageEventHandler onpage;
+        event HTMLElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLElementEvents2_onactivateEventHandler onactivate;
+        event HTMLElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLElementEvents2_onmoveEventHandler onmove;
+        event HTMLElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLElementEvents2_onmousewheelEventHandler onmousewheel;
+    }
+
+    public sealed class HTMLElementEvents2_EventProvider : HTMLElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLElementEvents2_SinkHelper> connection;
+
+        public HTMLElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLElementEvents2).GUID, () => new HTMLElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

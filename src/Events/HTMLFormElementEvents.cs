@@ -1,11 +1,13 @@
 /*
  * The HTMLFormElementEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLFormElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLFormElementEvents_Event, through which a caller subscribes handlers;
+ * HTMLFormElementEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -343,5 +345,415 @@ namespace MSHTML
         public HTMLFormElementEvents_onsubmitEventHandler m_onsubmitDelegate;
         public HTMLFormElementEvents_onresetEventHandler m_onresetDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLFormElementEvents), typeof(HTMLFormElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLFormElementEvents_Event
+    {
+        event HTMLFormElementEvents_onhelpEventHandler onhelp;
+        event HTMLFormElementEvents_onclickEventHandler onclick;
+        event HTMLFormElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLFormElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLFormElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLFormElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLFormElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLFormElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLFormElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLFormElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLFormElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLFormElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLFormElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLFormElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLFormElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLFormElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLFormElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLFormElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLFormElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLFormElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLFormElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLFormElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLFormElementEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLFormElementEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLFormElementEvents_onscrollEventHandler onscroll;
+        event HTMLFormElementEvents_onfocusEventHandler onfocus;
+        event HTMLFormElementEvents_onblurEventHandler onblur;
+        event HTMLFormElementEvents_onresizeEventHandler onresize;
+        event HTMLFormElementEvents_ondragEventHandler ondrag;
+        event HTMLFormElementEvents_ondragendEventHandler ondragend;
+        event HTMLFormElementEvents_ondragenterEventHandler ondragenter;
+        event HTMLFormElementEvents_ondragoverEventHandler ondragover;
+        event HTMLFormElementEvents_ondragleaveEventHandler ondragleave;
+        event HTMLFormElementEvents_ondropEventHandler ondrop;
+        event HTMLFormElementEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLFormElementEvents_oncutEventHandler oncut;
+        event HTMLFormElementEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLFormElementEvents_oncopyEventHandler oncopy;
+        event HTMLFormElementEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLFormElementEvents_onpasteEventHandler onpaste;
+        event HTMLFormElementEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLFormElementEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLFormElementEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLFormElementEvents_oncellchangeEventHandler oncellchange;
+        event HTMLFormElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLFormElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLFormElementEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLFormElementEvents_onpageEventHandler onpage;
+        event HTMLFormElementEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLFormElementEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLFormElementEvents_onmoveEventHandler onmove;
+        event HTMLFormElementEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLFormElementEvents_onmovestartEventHandler onmovestart;
+        event HTMLFormElementEvents_onmoveendEventHandler onmoveend;
+        event HTMLFormElementEvents_onresizestartEventHandler onresizestart;
+        event HTMLFormElementEvents_onresizeendEventHandler onresizeend;
+        event HTMLFormElementEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLFormElementEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLFormElementEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLFormElementEvents_onactivateEventHandler onactivate;
+        event HTMLFormElementEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLFormElementEvents_onfocusinEventHandler onfocusin;
+        event HTMLFormElementEvents_onfocusoutEventHandler onfocusout;
+        event HTMLFormElementEvents_onsubmitEventHandler onsubmit;
+        event HTMLFormElementEvents_onresetEventHandler onreset;
+    }
+
+    public sealed class HTMLFormElementEvents_EventProvider : HTMLFormElementEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLFormElementEvents_SinkHelper> connection;
+
+        public HTMLFormElementEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLFormElementEvents_SinkHelper>(
+                eventSource, typeof(HTMLFormElementEvents).GUID, () => new HTMLFormElementEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLFormElementEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLFormElementEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLFormElementEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLFormElementEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLFormElementEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLFormElementEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onsubmitEventHandler onsubmit
+        {
+            add => connection.Add(sink => sink.m_onsubmitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onsubmitDelegate -= value);
+        }
+        public event HTMLFormElementEvents_onresetEventHandler onreset
+        {
+            add => connection.Add(sink => sink.m_onresetDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresetDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

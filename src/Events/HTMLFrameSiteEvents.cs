@@ -1,10 +1,13 @@
 /*
  * The HTMLFrameSiteEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLFrameSiteEvents_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLFrameSiteEvents_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLFrameSiteEvents_Event, through which a caller subscribes handlers;
+ * HTMLFrameSiteEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -337,5 +340,409 @@ namespace MSHTML
         public HTMLFrameSiteEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public HTMLFrameSiteEvents_onloadEventHandler m_onloadDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLFrameSiteEvents), typeof(HTMLFrameSiteEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLFrameSiteEvents_Event
+    {
+        event HTMLFrameSiteEvents_onhelpEventHandler onhelp;
+        event HTMLFrameSiteEvents_onclickEventHandler onclick;
+        event HTMLFrameSiteEvents_ondblclickEventHandler ondblclick;
+        event HTMLFrameSiteEvents_onkeypressEventHandler onkeypress;
+        event HTMLFrameSiteEvents_onkeydownEventHandler onkeydown;
+        event HTMLFrameSiteEvents_onkeyupEventHandler onkeyup;
+        event HTMLFrameSiteEvents_onmouseoutEventHandler onmouseout;
+        event HTMLFrameSiteEvents_onmouseoverEventHandler onmouseover;
+        event HTMLFrameSiteEvents_onmousemoveEventHandler onmousemove;
+        event HTMLFrameSiteEvents_onmousedownEventHandler onmousedown;
+        event HTMLFrameSiteEvents_onmouseupEventHandler onmouseup;
+        event HTMLFrameSiteEvents_onselectstartEventHandler onselectstart;
+        event HTMLFrameSiteEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLFrameSiteEvents_ondragstartEventHandler ondragstart;
+        event HTMLFrameSiteEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLFrameSiteEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLFrameSiteEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLFrameSiteEvents_onrowexitEventHandler onrowexit;
+        event HTMLFrameSiteEvents_onrowenterEventHandler onrowenter;
+        event HTMLFrameSiteEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLFrameSiteEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLFrameSiteEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLFrameSiteEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLFrameSiteEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLFrameSiteEvents_onscrollEventHandler onscroll;
+        event HTMLFrameSiteEvents_onfocusEventHandler onfocus;
+        event HTMLFrameSiteEvents_onblurEventHandler onblur;
+        event HTMLFrameSiteEvents_onresizeEventHandler onresize;
+        event HTMLFrameSiteEvents_ondragEventHandler ondrag;
+        event HTMLFrameSiteEvents_ondragendEventHandler ondragend;
+        event HTMLFrameSiteEvents_ondragenterEventHandler ondragenter;
+        event HTMLFrameSiteEvents_ondragoverEventHandler ondragover;
+        event HTMLFrameSiteEvents_ondragleaveEventHandler ondragleave;
+        event HTMLFrameSiteEvents_ondropEventHandler ondrop;
+        event HTMLFrameSiteEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLFrameSiteEvents_oncutEventHandler oncut;
+        event HTMLFrameSiteEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLFrameSiteEvents_oncopyEventHandler oncopy;
+        event HTMLFrameSiteEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLFrameSiteEvents_onpasteEventHandler onpaste;
+        event HTMLFrameSiteEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLFrameSiteEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLFrameSiteEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLFrameSiteEvents_oncellchangeEventHandler oncellchange;
+        event HTMLFrameSiteEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLFrameSiteEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLFrameSiteEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLFrameSiteEvents_onpageEventHandler onpage;
+        event HTMLFrameSiteEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLFrameSiteEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLFrameSiteEvents_onmoveEventHandler onmove;
+        event HTMLFrameSiteEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLFrameSiteEvents_onmovestartEventHandler onmovestart;
+        event HTMLFrameSiteEvents_onmoveendEventHandler onmoveend;
+        event HTMLFrameSiteEvents_onresizestartEventHandler onresizestart;
+        event HTMLFrameSiteEvents_onresizeendEventHandler onresizeend;
+        event HTMLFrameSiteEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLFrameSiteEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLFrameSiteEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLFrameSiteEvents_onactivateEventHandler onactivate;
+        event HTMLFrameSiteEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLFrameSiteEvents_onfocusinEventHandler onfocusin;
+        event HTMLFrameSiteEvents_onfocusoutEventHandler onfocusout;
+        event HTMLFrameSiteEvents_onloadEventHandler onload;
+    }
+
+    public sealed class HTMLFrameSiteEvents_EventProvider : HTMLFrameSiteEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLFrameSiteEvents_SinkHelper> connection;
+
+        public HTMLFrameSiteEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLFrameSiteEvents_SinkHelper>(
+                eventSource, typeof(HTMLFrameSiteEvents).GUID, () => new HTMLFrameSiteEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLFrameSiteEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,10 +1,13 @@
 /*
  * The HTMLFrameSiteEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
- * HTMLFrameSiteEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection.
+ * events, each bound by its DispId, one delegate per event, the fields of
+ * HTMLFrameSiteEvents2_SinkHelper that hold the assigned handlers and the cookie of its connection,
+ * and HTMLFrameSiteEvents2_Event, through which a caller subscribes handlers;
+ * HTMLFrameSiteEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -332,5 +335,403 @@ namespace MSHTML
         public HTMLFrameSiteEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public HTMLFrameSiteEvents2_onloadEventHandler m_onloadDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLFrameSiteEvents2), typeof(HTMLFrameSiteEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLFrameSiteEvents2_Event
+    {
+        event HTMLFrameSiteEvents2_onhelpEventHandler onhelp;
+        event HTMLFrameSiteEvents2_onclickEventHandler onclick;
+        event HTMLFrameSiteEvents2_ondblclickEventHandler ondblclick;
+        event HTMLFrameSiteEvents2_onkeypressEventHandler onkeypress;
+        event HTMLFrameSiteEvents2_onkeydownEventHandler onkeydown;
+        event HTMLFrameSiteEvents2_onkeyupEventHandler onkeyup;
+        event HTMLFrameSiteEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLFrameSiteEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLFrameSiteEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLFrameSiteEvents2_onmousedownEventHandler onmousedown;
+        event HTMLFrameSiteEvents2_onmouseupEventHandler onmouseup;
+        event HTMLFrameSiteEvents2_onselectstartEventHandler onselectstart;
+        event HTMLFrameSiteEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLFrameSiteEvents2_ondragstartEventHandler ondragstart;
+        event HTMLFrameSiteEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLFrameSiteEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLFrameSiteEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLFrameSiteEvents2_onrowexitEventHandler onrowexit;
+        event HTMLFrameSiteEvents2_onrowenterEventHandler onrowenter;
+        event HTMLFrameSiteEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLFrameSiteEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLFrameSiteEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLFrameSiteEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLFrameSiteEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLFrameSiteEvents2_onscrollEventHandler onscroll;
+        event HTMLFrameSiteEvents2_onfocusEventHandler onfocus;
+        event HTMLFrameSiteEvents2_onblurEventHandler onblur;
+        event HTMLFrameSiteEvents2_onresizeEventHandler onresize;
+        event HTMLFrameSiteEvents2_ondragEventHandler ondrag;
+        event HTMLFrameSiteEvents2_ondragendEventHandler ondragend;
+        event HTMLFrameSiteEvents2_ondragenterEventHandler ondragenter;
+        event HTMLFrameSiteEvents2_ondragoverEventHandler ondragover;
+        event HTMLFrameSiteEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLFrameSiteEvents2_ondropEventHandler ondrop;
+        event HTMLFrameSiteEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLFrameSiteEvents2_oncutEventHandler oncut;
+        event HTMLFrameSiteEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLFrameSiteEvents2_oncopyEventHandler oncopy;
+        event HTMLFrameSiteEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLFrameSiteEvents2_onpasteEventHandler onpaste;
+        event HTMLFrameSiteEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLFrameSiteEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLFrameSiteEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLFrameSiteEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLFrameSiteEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLFrameSiteEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLFrameSiteEvents2_onpageEventHandler onpage;
+        event HTMLFrameSiteEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLFrameSiteEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLFrameSiteEvents2_onactivateEventHandler onactivate;
+        event HTMLFrameSiteEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLFrameSiteEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLFrameSiteEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLFrameSiteEvents2_onfocusinEventHandler onfocusin;
+        event HTMLFrameSiteEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLFrameSiteEvents2_onmoveEventHandler onmove;
+        event HTMLFrameSiteEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLFrameSiteEvents2_onmovestartEventHandler onmovestart;
+        event HTMLFrameSiteEvents2_onmoveendEventHandler onmoveend;
+        event HTMLFrameSiteEvents2_onresizestartEventHandler onresizestart;
+        event HTMLFrameSiteEvents2_onresizeendEventHandler onresizeend;
+        event HTMLFrameSiteEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLFrameSiteEvents2_onloadEventHandler onload;
+    }
+
+    public sealed class HTMLFrameSiteEvents2_EventProvider : HTMLFrameSiteEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLFrameSiteEvents2_SinkHelper> connection;
+
+        public HTMLFrameSiteEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLFrameSiteEvents2_SinkHelper>(
+                eventSource, typeof(HTMLFrameSiteEvents2).GUID, () => new HTMLFrameSiteEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLFrameSiteEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLFrameSiteEvents2_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

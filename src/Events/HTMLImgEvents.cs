@@ -1,10 +1,13 @@
 /*
  * The HTMLImgEvents event set: the dispatch interface through which the engine fires its events,
- * each bound by its DispId, one delegate per event, and the fields of HTMLImgEvents_SinkHelper that
- * hold the assigned handlers and the cookie of its connection.
+ * each bound by its DispId, one delegate per event, the fields of HTMLImgEvents_SinkHelper that
+ * hold the assigned handlers and the cookie of its connection, and HTMLImgEvents_Event, through
+ * which a caller subscribes handlers; HTMLImgEvents_EventProvider connects the sink to the event
+ * source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -347,5 +350,421 @@ namespace MSHTML
         public HTMLImgEvents_onerrorEventHandler m_onerrorDelegate;
         public HTMLImgEvents_onabortEventHandler m_onabortDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLImgEvents), typeof(HTMLImgEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLImgEvents_Event
+    {
+        event HTMLImgEvents_onhelpEventHandler onhelp;
+        event HTMLImgEvents_onclickEventHandler onclick;
+        event HTMLImgEvents_ondblclickEventHandler ondblclick;
+        event HTMLImgEvents_onkeypressEventHandler onkeypress;
+        event HTMLImgEvents_onkeydownEventHandler onkeydown;
+        event HTMLImgEvents_onkeyupEventHandler onkeyup;
+        event HTMLImgEvents_onmouseoutEventHandler onmouseout;
+        event HTMLImgEvents_onmouseoverEventHandler onmouseover;
+        event HTMLImgEvents_onmousemoveEventHandler onmousemove;
+        event HTMLImgEvents_onmousedownEventHandler onmousedown;
+        event HTMLImgEvents_onmouseupEventHandler onmouseup;
+        event HTMLImgEvents_onselectstartEventHandler onselectstart;
+        event HTMLImgEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLImgEvents_ondragstartEventHandler ondragstart;
+        event HTMLImgEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLImgEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLImgEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLImgEvents_onrowexitEventHandler onrowexit;
+        event HTMLImgEvents_onrowenterEventHandler onrowenter;
+        event HTMLImgEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLImgEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLImgEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLImgEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLImgEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLImgEvents_onscrollEventHandler onscroll;
+        event HTMLImgEvents_onfocusEventHandler onfocus;
+        event HTMLImgEvents_onblurEventHandler onblur;
+        event HTMLImgEvents_onresizeEventHandler onresize;
+        event HTMLImgEvents_ondragEventHandler ondrag;
+        event HTMLImgEvents_ondragendEventHandler ondragend;
+        event HTMLImgEvents_ondragenterEventHandler ondragenter;
+        event HTMLImgEvents_ondragoverEventHandler ondragover;
+        event HTMLImgEvents_ondragleaveEventHandler ondragleave;
+        event HTMLImgEvents_ondropEventHandler ondrop;
+        event HTMLImgEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLImgEvents_oncutEventHandler oncut;
+        event HTMLImgEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLImgEvents_oncopyEventHandler oncopy;
+        event HTMLImgEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLImgEvents_onpasteEventHandler onpaste;
+        event HTMLImgEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLImgEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLImgEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLImgEvents_oncellchangeEventHandler oncellchange;
+        event HTMLImgEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLImgEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLImgEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLImgEvents_onpageEventHandler onpage;
+        event HTMLImgEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLImgEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLImgEvents_onmoveEventHandler onmove;
+        event HTMLImgEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLImgEvents_onmovestartEventHandler onmovestart;
+        event HTMLImgEvents_onmoveendEventHandler onmoveend;
+        event HTMLImgEvents_onresizestartEventHandler onresizestart;
+        event HTMLImgEvents_onresizeendEventHandler onresizeend;
+        event HTMLImgEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLImgEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLImgEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLImgEvents_onactivateEventHandler onactivate;
+        event HTMLImgEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLImgEvents_onfocusinEventHandler onfocusin;
+        event HTMLImgEvents_onfocusoutEventHandler onfocusout;
+        event HTMLImgEvents_onloadEventHandler onload;
+        event HTMLImgEvents_onerrorEventHandler onerror;
+        event HTMLImgEvents_onabortEventHandler onabort;
+    }
+
+    public sealed class HTMLImgEvents_EventProvider : HTMLImgEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLImgEvents_SinkHelper> connection;
+
+        public HTMLImgEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLImgEvents_SinkHelper>(
+                eventSource, typeof(HTMLImgEvents).GUID, () => new HTMLImgEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLImgEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLImgEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLImgEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLImgEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLImgEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLImgEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLImgEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLImgEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLImgEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLImgEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLImgEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLImgEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLImgEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLImgEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLImgEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLImgEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLImgEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLImgEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLImgEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLImgEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLImgEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLImgEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLImgEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLImgEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLImgEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLImgEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLImgEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLImgEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLImgEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLImgEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLImgEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLImgEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLImgEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLImgEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLImgEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLImgEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLImgEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLImgEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLImgEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLImgEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLImgEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLImgEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLImgEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLImgEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLImgEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLImgEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLImgEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLImgEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLImgEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLImgEvents_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+        public event HTMLImgEvents_onerrorEventHandler onerror
+        {
+            add => connection.Add(sink => sink.m_onerrorDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorDelegate -= value);
+        }
+        public event HTMLImgEvents_onabortEventHandler onabort
+        {
+            add => connection.Add(sink => sink.m_onabortDelegate += value);
+            remove => connection.Remove(sink => sink.m_onabortDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

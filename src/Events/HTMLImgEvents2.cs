@@ -1,10 +1,13 @@
 /*
  * The HTMLImgEvents2 event set: the dispatch interface through which the engine fires its events,
- * each bound by its DispId, one delegate per event, and the fields of HTMLImgEvents2_SinkHelper
- * that hold the assigned handlers and the cookie of its connection.
+ * each bound by its DispId, one delegate per event, the fields of HTMLImgEvents2_SinkHelper that
+ * hold the assigned handlers and the cookie of its connection, and HTMLImgEvents2_Event, through
+ * which a caller subscribes handlers; HTMLImgEvents2_EventProvider connects the sink to the event
+ * source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -342,5 +345,415 @@ namespace MSHTML
         public HTMLImgEvents2_onerrorEventHandler m_onerrorDelegate;
         public HTMLImgEvents2_onabortEventHandler m_onabortDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLImgEvents2), typeof(HTMLImgEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLImgEvents2_Event
+    {
+        event HTMLImgEvents2_onhelpEventHandler onhelp;
+        event HTMLImgEvents2_onclickEventHandler onclick;
+        event HTMLImgEvents2_ondblclickEventHandler ondblclick;
+        event HTMLImgEvents2_onkeypressEventHandler onkeypress;
+        event HTMLImgEvents2_onkeydownEventHandler onkeydown;
+        event HTMLImgEvents2_onkeyupEventHandler onkeyup;
+        event HTMLImgEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLImgEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLImgEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLImgEvents2_onmousedownEventHandler onmousedown;
+        event HTMLImgEvents2_onmouseupEventHandler onmouseup;
+        event HTMLImgEvents2_onselectstartEventHandler onselectstart;
+        event HTMLImgEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLImgEvents2_ondragstartEventHandler ondragstart;
+        event HTMLImgEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLImgEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLImgEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLImgEvents2_onrowexitEventHandler onrowexit;
+        event HTMLImgEvents2_onrowenterEventHandler onrowenter;
+        event HTMLImgEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLImgEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLImgEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLImgEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLImgEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLImgEvents2_onscrollEventHandler onscroll;
+        event HTMLImgEvents2_onfocusEventHandler onfocus;
+        event HTMLImgEvents2_onblurEventHandler onblur;
+        event HTMLImgEvents2_onresizeEventHandler onresize;
+        event HTMLImgEvents2_ondragEventHandler ondrag;
+        event HTMLImgEvents2_ondragendEventHandler ondragend;
+        event HTMLImgEvents2_ondragenterEventHandler ondragenter;
+        event HTMLImgEvents2_ondragoverEventHandler ondragover;
+        event HTMLImgEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLImgEvents2_ondropEventHandler ondrop;
+        event HTMLImgEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLImgEvents2_oncutEventHandler oncut;
+        event HTMLImgEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLImgEvents2_oncopyEventHandler oncopy;
+        event HTMLImgEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLImgEvents2_onpasteEventHandler onpaste;
+        event HTMLImgEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLImgEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLImgEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLImgEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLImgEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLImgEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLImgEvents2_onpageEventHandler onpage;
+        event HTMLImgEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLImgEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLImgEvents2_onactivateEventHandler onactivate;
+        event HTMLImgEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLImgEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLImgEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLImgEvents2_onfocusinEventHandler onfocusin;
+        event HTMLImgEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLImgEvents2_onmoveEventHandler onmove;
+        event HTMLImgEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLImgEvents2_onmovestartEventHandler onmovestart;
+        event HTMLImgEvents2_onmoveendEventHandler onmoveend;
+        event HTMLImgEvents2_onresizestartEventHandler onresizestart;
+        event HTMLImgEvents2_onresizeendEventHandler onresizeend;
+        event HTMLImgEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLImgEvents2_onloadEventHandler onload;
+        event HTMLImgEvents2_onerrorEventHandler onerror;
+        event HTMLImgEvents2_onabortEventHandler onabort;
+    }
+
+    public sealed class HTMLImgEvents2_EventProvider : HTMLImgEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLImgEvents2_SinkHelper> connection;
+
+        public HTMLImgEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLImgEvents2_SinkHelper>(
+                eventSource, typeof(HTMLImgEvents2).GUID, () => new HTMLImgEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLImgEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLImgEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLImgEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLImgEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLImgEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLImgEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLImgEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLImgEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLImgEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLImgEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLImgEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLImgEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLImgEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLImgEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLImgEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLImgEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLImgEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLImgEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLImgEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLImgEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLImgEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLImgEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLImgEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLImgEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLImgEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLImgEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLImgEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLImgEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLImgEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLImgEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLImgEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLImgEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLImgEvents2_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+        public event HTMLImgEvents2_onerrorEventHandler onerror
+        {
+            add => connection.Add(sink => sink.m_onerrorDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorDelegate -= value);
+        }
+        public event HTMLImgEvents2_onabortEventHandler onabort
+        {
+            add => connection.Add(sink => sink.m_onabortDelegate += value);
+            remove => connection.Remove(sink => sink.m_onabortDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLInputTextElementEvents2 event set: the dispatch interface through which the engine fires
- * its events, each bound by its DispId, one delegate per event, and the fields of
+ * its events, each bound by its DispId, one delegate per event, the fields of
  * HTMLInputTextElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLInputTextElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLInputTextElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -353,5 +355,427 @@ namespace MSHTML
         public HTMLInputTextElementEvents2_onerrorEventHandler m_onerrorDelegate;
         public HTMLInputTextElementEvents2_onabortEventHandler m_onabortDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLInputTextElementEvents2), typeof(HTMLInputTextElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLInputTextElementEvents2_Event
+    {
+        event HTMLInputTextElementEvents2_onhelpEventHandler onhelp;
+        event HTMLInputTextElementEvents2_onclickEventHandler onclick;
+        event HTMLInputTextElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLInputTextElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLInputTextElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLInputTextElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLInputTextElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLInputTextElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLInputTextElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLInputTextElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLInputTextElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLInputTextElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLInputTextElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLInputTextElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLInputTextElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLInputTextElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLInputTextElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLInputTextElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLInputTextElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLInputTextElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLInputTextElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLInputTextElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLInputTextElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLInputTextElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLInputTextElementEvents2_onscrollEventHandler onscroll;
+        event HTMLInputTextElementEvents2_onfocusEventHandler onfocus;
+        event HTMLInputTextElementEvents2_onblurEventHandler onblur;
+        event HTMLInputTextElementEvents2_onresizeEventHandler onresize;
+        event HTMLInputTextElementEvents2_ondragEventHandler ondrag;
+        event HTMLInputTextElementEvents2_ondragendEventHandler ondragend;
+        event HTMLInputTextElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLInputTextElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLInputTextElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLInputTextElementEvents2_ondropEventHandler ondrop;
+        event HTMLInputTextElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLInputTextElementEvents2_oncutEventHandler oncut;
+        event HTMLInputTextElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLInputTextElementEvents2_oncopyEventHandler oncopy;
+        event HTMLInputTextElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLInputTextElementEvents2_onpasteEventHandler onpaste;
+        event HTMLInputTextElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLInputTextElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLInputTextElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLInputTextElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLInputTextElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLInputTextElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLInputTextElementEvents2_onpageEventHandler onpage;
+        event HTMLInputTextElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLInputTextElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLInputTextElementEvents2_onactivateEventHandler onactivate;
+        event HTMLInputTextElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLInputTextElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLInputTextElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLInputTextElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLInputTextElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLInputTextElementEvents2_onmoveEventHandler onmove;
+        event HTMLInputTextElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLInputTextElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLInputTextElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLInputTextElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLInputTextElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLInputTextElementEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLInputTextElementEvents2_onchangeEventHandler onchange;
+        event HTMLInputTextElementEvents2_onselectEventHandler onselect;
+        event HTMLInputTextElementEvents2_onloadEventHandler onload;
+        event HTMLInputTextElementEvents2_onerrorEventHandler onerror;
+        event HTMLInputTextElementEvents2_onabortEventHandler onabort;
+    }
+
+    public sealed class HTMLInputTextElementEvents2_EventProvider : HTMLInputTextElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLInputTextElementEvents2_SinkHelper> connection;
+
+        public HTMLInputTextElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLInputTextElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLInputTextElementEvents2).GUID, () => new HTMLInputTextElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLInputTextElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onselectEventHandler onselect
+        {
+            add => connection.Add(sink => sink.m_onselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onerrorEventHandler onerror
+        {
+            add => connection.Add(sink => sink.m_onerrorDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorDelegate -= value);
+        }
+        public event HTMLInputTextElementEvents2_onabortEventHandler onabort
+        {
+            add => connection.Add(sink => sink.m_onabortDelegate += value);
+            remove => connection.Remove(sink => sink.m_onabortDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

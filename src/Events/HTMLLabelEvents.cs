@@ -1,10 +1,13 @@
 /*
  * The HTMLLabelEvents event set: the dispatch interface through which the engine fires its events,
- * each bound by its DispId, one delegate per event, and the fields of HTMLLabelEvents_SinkHelper
- * that hold the assigned handlers and the cookie of its connection.
+ * each bound by its DispId, one delegate per event, the fields of HTMLLabelEvents_SinkHelper that
+ * hold the assigned handlers and the cookie of its connection, and HTMLLabelEvents_Event, through
+ * which a caller subscribes handlers; HTMLLabelEvents_EventProvider connects the sink to the event
+ * source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -216,5 +219,403 @@ namespace MSHTML
         public HTMLLabelEvents_onfocusinEventHandler m_onfocusinDelegate;
         public HTMLLabelEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLLabelEvents), typeof(HTMLLabelEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLLabelEvents_Event
+    {
+        event HTMLLabelEvents_onhelpEventHandler onhelp;
+        event HTMLLabelEvents_onclickEventHandler onclick;
+        event HTMLLabelEvents_ondblclickEventHandler ondblclick;
+        event HTMLLabelEvents_onkeypressEventHandler onkeypress;
+        event HTMLLabelEvents_onkeydownEventHandler onkeydown;
+        event HTMLLabelEvents_onkeyupEventHandler onkeyup;
+        event HTMLLabelEvents_onmouseoutEventHandler onmouseout;
+        event HTMLLabelEvents_onmouseoverEventHandler onmouseover;
+        event HTMLLabelEvents_onmousemoveEventHandler onmousemove;
+        event HTMLLabelEvents_onmousedownEventHandler onmousedown;
+        event HTMLLabelEvents_onmouseupEventHandler onmouseup;
+        event HTMLLabelEvents_onselectstartEventHandler onselectstart;
+        event HTMLLabelEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLLabelEvents_ondragstartEventHandler ondragstart;
+        event HTMLLabelEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLLabelEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLLabelEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLLabelEvents_onrowexitEventHandler onrowexit;
+        event HTMLLabelEvents_onrowenterEventHandler onrowenter;
+        event HTMLLabelEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLLabelEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLLabelEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLLabelEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLLabelEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLLabelEvents_onscrollEventHandler onscroll;
+        event HTMLLabelEvents_onfocusEventHandler onfocus;
+        event HTMLLabelEvents_onblurEventHandler onblur;
+        event HTMLLabelEvents_onresizeEventHandler onresize;
+        event HTMLLabelEvents_ondragEventHandler ondrag;
+        event HTMLLabelEvents_ondragendEventHandler ondragend;
+        event HTMLLabelEvents_ondragenterEventHandler ondragenter;
+        event HTMLLabelEvents_ondragoverEventHandler ondragover;
+        event HTMLLabelEvents_ondragleaveEventHandler ondragleave;
+        event HTMLLabelEvents_ondropEventHandler ondrop;
+        event HTMLLabelEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLLabelEvents_oncutEventHandler oncut;
+        event HTMLLabelEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLLabelEvents_oncopyEventHandler oncopy;
+        event HTMLLabelEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLLabelEvents_onpasteEventHandler onpaste;
+        event HTMLLabelEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLLabelEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLLabelEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLLabelEvents_oncellchangeEventHandler oncellchange;
+        event HTMLLabelEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLLabelEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLLabelEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLLabelEvents_onpageEventHandler onpage;
+        event HTMLLabelEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLLabelEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLLabelEvents_onmoveEventHandler onmove;
+        event HTMLLabelEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLLabelEvents_onmovestartEventHandler onmovestart;
+        event HTMLLabelEvents_onmoveendEventHandler onmoveend;
+        event HTMLLabelEvents_onresizestartEventHandler onresizestart;
+        event HTMLLabelEvents_onresizeendEventHandler onresizeend;
+        event HTMLLabelEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLLabelEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLLabelEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLLabelEvents_onactivateEventHandler onactivate;
+        event HTMLLabelEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLLabelEvents_onfocusinEventHandler onfocusin;
+        event HTMLLabelEvents_onfocusoutEventHandler onfocusout;
+    }
+
+    public sealed class HTMLLabelEvents_EventProvider : HTMLLabelEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLLabelEvents_SinkHelper> connection;
+
+        public HTMLLabelEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLLabelEvents_SinkHelper>(
+                eventSource, typeof(HTMLLabelEvents).GUID, () => new HTMLLabelEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLLabelEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLLabelEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLLabelEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLLabelEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLLabelEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLLabelEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLLabelEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLLabelEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLLabelEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLLabelEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLLabelEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLLabelEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLLabelEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLLabelEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLLabelEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLLabelEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLLabelEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLLabelEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLLabelEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLLabelEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLLabelEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLLabelEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLLabelEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLLabelEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLLabelEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLLabelEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLLabelEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLLabelEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLLabelEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLLabelEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLLabelEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLLabelEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLLinkElementEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLLinkElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLLinkElementEvents_Event, through which a caller subscribes handlers;
+ * HTMLLinkElementEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -343,5 +345,415 @@ namespace MSHTML
         public HTMLLinkElementEvents_onloadEventHandler m_onloadDelegate;
         public HTMLLinkElementEvents_onerrorEventHandler m_onerrorDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLLinkElementEvents), typeof(HTMLLinkElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLLinkElementEvents_Event
+    {
+        event HTMLLinkElementEvents_onhelpEventHandler onhelp;
+        event HTMLLinkElementEvents_onclickEventHandler onclick;
+        event HTMLLinkElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLLinkElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLLinkElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLLinkElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLLinkElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLLinkElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLLinkElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLLinkElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLLinkElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLLinkElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLLinkElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLLinkElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLLinkElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLLinkElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLLinkElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLLinkElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLLinkElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLLinkElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLLinkElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLLinkElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLLinkElementEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLLinkElementEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLLinkElementEvents_onscrollEventHandler onscroll;
+        event HTMLLinkElementEvents_onfocusEventHandler onfocus;
+        event HTMLLinkElementEvents_onblurEventHandler onblur;
+        event HTMLLinkElementEvents_onresizeEventHandler onresize;
+        event HTMLLinkElementEvents_ondragEventHandler ondrag;
+        event HTMLLinkElementEvents_ondragendEventHandler ondragend;
+        event HTMLLinkElementEvents_ondragenterEventHandler ondragenter;
+        event HTMLLinkElementEvents_ondragoverEventHandler ondragover;
+        event HTMLLinkElementEvents_ondragleaveEventHandler ondragleave;
+        event HTMLLinkElementEvents_ondropEventHandler ondrop;
+        event HTMLLinkElementEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLLinkElementEvents_oncutEventHandler oncut;
+        event HTMLLinkElementEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLLinkElementEvents_oncopyEventHandler oncopy;
+        event HTMLLinkElementEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLLinkElementEvents_onpasteEventHandler onpaste;
+        event HTMLLinkElementEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLLinkElementEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLLinkElementEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLLinkElementEvents_oncellchangeEventHandler oncellchange;
+        event HTMLLinkElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLLinkElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLLinkElementEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLLinkElementEvents_onpageEventHandler onpage;
+        event HTMLLinkElementEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLLinkElementEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLLinkElementEvents_onmoveEventHandler onmove;
+        event HTMLLinkElementEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLLinkElementEvents_onmovestartEventHandler onmovestart;
+        event HTMLLinkElementEvents_onmoveendEventHandler onmoveend;
+        event HTMLLinkElementEvents_onresizestartEventHandler onresizestart;
+        event HTMLLinkElementEvents_onresizeendEventHandler onresizeend;
+        event HTMLLinkElementEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLLinkElementEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLLinkElementEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLLinkElementEvents_onactivateEventHandler onactivate;
+        event HTMLLinkElementEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLLinkElementEvents_onfocusinEventHandler onfocusin;
+        event HTMLLinkElementEvents_onfocusoutEventHandler onfocusout;
+        event HTMLLinkElementEvents_onloadEventHandler onload;
+        event HTMLLinkElementEvents_onerrorEventHandler onerror;
+    }
+
+    public sealed class HTMLLinkElementEvents_EventProvider : HTMLLinkElementEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLLinkElementEvents_SinkHelper> connection;
+
+        public HTMLLinkElementEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLLinkElementEvents_SinkHelper>(
+                eventSource, typeof(HTMLLinkElementEvents).GUID, () => new HTMLLinkElementEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLLinkElementEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+        public event HTMLLinkElementEvents_onerrorEventHandler onerror
+        {
+            add => connection.Add(sink => sink.m_onerrorDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

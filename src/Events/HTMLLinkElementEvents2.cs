@@ -1,11 +1,13 @@
 /*
  * The HTMLLinkElementEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLLinkElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLLinkElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLLinkElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -338,5 +340,409 @@ namespace MSHTML
         public HTMLLinkElementEvents2_onloadEventHandler m_onloadDelegate;
         public HTMLLinkElementEvents2_onerrorEventHandler m_onerrorDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLLinkElementEvents2), typeof(HTMLLinkElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLLinkElementEvents2_Event
+    {
+        event HTMLLinkElementEvents2_onhelpEventHandler onhelp;
+        event HTMLLinkElementEvents2_onclickEventHandler onclick;
+        event HTMLLinkElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLLinkElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLLinkElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLLinkElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLLinkElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLLinkElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLLinkElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLLinkElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLLinkElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLLinkElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLLinkElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLLinkElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLLinkElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLLinkElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLLinkElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLLinkElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLLinkElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLLinkElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLLinkElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLLinkElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLLinkElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLLinkElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLLinkElementEvents2_onscrollEventHandler onscroll;
+        event HTMLLinkElementEvents2_onfocusEventHandler onfocus;
+        event HTMLLinkElementEvents2_onblurEventHandler onblur;
+        event HTMLLinkElementEvents2_onresizeEventHandler onresize;
+        event HTMLLinkElementEvents2_ondragEventHandler ondrag;
+        event HTMLLinkElementEvents2_ondragendEventHandler ondragend;
+        event HTMLLinkElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLLinkElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLLinkElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLLinkElementEvents2_ondropEventHandler ondrop;
+        event HTMLLinkElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLLinkElementEvents2_oncutEventHandler oncut;
+        event HTMLLinkElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLLinkElementEvents2_oncopyEventHandler oncopy;
+        event HTMLLinkElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLLinkElementEvents2_onpasteEventHandler onpaste;
+        event HTMLLinkElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLLinkElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLLinkElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLLinkElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLLinkElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLLinkElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLLinkElementEvents2_onpageEventHandler onpage;
+        event HTMLLinkElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLLinkElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLLinkElementEvents2_onactivateEventHandler onactivate;
+        event HTMLLinkElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLLinkElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLLinkElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLLinkElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLLinkElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLLinkElementEvents2_onmoveEventHandler onmove;
+        event HTMLLinkElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLLinkElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLLinkElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLLinkElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLLinkElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLLinkElementEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLLinkElementEvents2_onloadEventHandler onload;
+        event HTMLLinkElementEvents2_onerrorEventHandler onerror;
+    }
+
+    public sealed class HTMLLinkElementEvents2_EventProvider : HTMLLinkElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLLinkElementEvents2_SinkHelper> connection;
+
+        public HTMLLinkElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLLinkElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLLinkElementEvents2).GUID, () => new HTMLLinkElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLLinkElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onloadEventHandler onload
+        {
+            add => connection.Add(sink => sink.m_onloadDelegate += value);
+            remove => connection.Remove(sink => sink.m_onloadDelegate -= value);
+        }
+        public event HTMLLinkElementEvents2_onerrorEventHandler onerror
+        {
+            add => connection.Add(sink => sink.m_onerrorDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

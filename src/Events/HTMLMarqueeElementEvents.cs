@@ -1,11 +1,13 @@
 /*
  * The HTMLMarqueeElementEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLMarqueeElementEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLMarqueeElementEvents_Event, through which a caller subscribes handlers;
+ * HTMLMarqueeElementEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -358,5 +360,433 @@ namespace MSHTML
         public HTMLMarqueeElementEvents_onfinishEventHandler m_onfinishDelegate;
         public HTMLMarqueeElementEvents_onstartEventHandler m_onstartDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLMarqueeElementEvents), typeof(HTMLMarqueeElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLMarqueeElementEvents_Event
+    {
+        event HTMLMarqueeElementEvents_onhelpEventHandler onhelp;
+        event HTMLMarqueeElementEvents_onclickEventHandler onclick;
+        event HTMLMarqueeElementEvents_ondblclickEventHandler ondblclick;
+        event HTMLMarqueeElementEvents_onkeypressEventHandler onkeypress;
+        event HTMLMarqueeElementEvents_onkeydownEventHandler onkeydown;
+        event HTMLMarqueeElementEvents_onkeyupEventHandler onkeyup;
+        event HTMLMarqueeElementEvents_onmouseoutEventHandler onmouseout;
+        event HTMLMarqueeElementEvents_onmouseoverEventHandler onmouseover;
+        event HTMLMarqueeElementEvents_onmousemoveEventHandler onmousemove;
+        event HTMLMarqueeElementEvents_onmousedownEventHandler onmousedown;
+        event HTMLMarqueeElementEvents_onmouseupEventHandler onmouseup;
+        event HTMLMarqueeElementEvents_onselectstartEventHandler onselectstart;
+        event HTMLMarqueeElementEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLMarqueeElementEvents_ondragstartEventHandler ondragstart;
+        event HTMLMarqueeElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLMarqueeElementEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLMarqueeElementEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLMarqueeElementEvents_onrowexitEventHandler onrowexit;
+        event HTMLMarqueeElementEvents_onrowenterEventHandler onrowenter;
+        event HTMLMarqueeElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLMarqueeElementEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLMarqueeElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLMarqueeElementEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLMarqueeElementEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLMarqueeElementEvents_onscrollEventHandler onscroll;
+        event HTMLMarqueeElementEvents_onfocusEventHandler onfocus;
+        event HTMLMarqueeElementEvents_onblurEventHandler onblur;
+        event HTMLMarqueeElementEvents_onresizeEventHandler onresize;
+        event HTMLMarqueeElementEvents_ondragEventHandler ondrag;
+        event HTMLMarqueeElementEvents_ondragendEventHandler ondragend;
+        event HTMLMarqueeElementEvents_ondragenterEventHandler ondragenter;
+        event HTMLMarqueeElementEvents_ondragoverEventHandler ondragover;
+        event HTMLMarqueeElementEvents_ondragleaveEventHandler ondragleave;
+        event HTMLMarqueeElementEvents_ondropEventHandler ondrop;
+        event HTMLMarqueeElementEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLMarqueeElementEvents_oncutEventHandler oncut;
+        event HTMLMarqueeElementEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLMarqueeElementEvents_oncopyEventHandler oncopy;
+        event HTMLMarqueeElementEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLMarqueeElementEvents_onpasteEventHandler onpaste;
+        event HTMLMarqueeElementEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLMarqueeElementEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLMarqueeElementEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLMarqueeElementEvents_oncellchangeEventHandler oncellchange;
+        event HTMLMarqueeElementEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLMarqueeElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLMarqueeElementEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLMarqueeElementEvents_onpageEventHandler onpage;
+        event HTMLMarqueeElementEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLMarqueeElementEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLMarqueeElementEvents_onmoveEventHandler onmove;
+        event HTMLMarqueeElementEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLMarqueeElementEvents_onmovestartEventHandler onmovestart;
+        event HTMLMarqueeElementEvents_onmoveendEventHandler onmoveend;
+        event HTMLMarqueeElementEvents_onresizestartEventHandler onresizestart;
+        event HTMLMarqueeElementEvents_onresizeendEventHandler onresizeend;
+        event HTMLMarqueeElementEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLMarqueeElementEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLMarqueeElementEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLMarqueeElementEvents_onactivateEventHandler onactivate;
+        event HTMLMarqueeElementEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLMarqueeElementEvents_onfocusinEventHandler onfocusin;
+        event HTMLMarqueeElementEvents_onfocusoutEventHandler onfocusout;
+        event HTMLMarqueeElementEvents_onchangeEventHandler onchange;
+        event HTMLMarqueeElementEvents_onselectEventHandler onselect;
+        event HTMLMarqueeElementEvents_onbounceEventHandler onbounce;
+        event HTMLMarqueeElementEvents_onfinishEventHandler onfinish;
+        event HTMLMarqueeElementEvents_onstartEventHandler onstart;
+    }
+
+    public sealed class HTMLMarqueeElementEvents_EventProvider : HTMLMarqueeElementEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLMarqueeElementEvents_SinkHelper> connection;
+
+        public HTMLMarqueeElementEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLMarqueeElementEvents_SinkHelper>(
+                eventSource, typeof(HTMLMarqueeElementEvents).GUID, () => new HTMLMarqueeElementEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLMarqueeElementEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onselectEventHandler onselect
+        {
+            add => connection.Add(sink => sink.m_onselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onbounceEventHandler onbounce
+        {
+            add => connection.Add(sink => sink.m_onbounceDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbounceDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onfinishEventHandler onfinish
+        {
+            add => connection.Add(sink => sink.m_onfinishDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfinishDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents_onstartEventHandler onstart
+        {
+            add => connection.Add(sink => sink.m_onstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onstartDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLMarqueeElementEvents2 event set: the dispatch interface through which the engine fires
- * its events, each bound by its DispId, one delegate per event, and the fields of
+ * its events, each bound by its DispId, one delegate per event, the fields of
  * HTMLMarqueeElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLMarqueeElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLMarqueeElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -353,5 +355,427 @@ namespace MSHTML
         public HTMLMarqueeElementEvents2_onfinishEventHandler m_onfinishDelegate;
         public HTMLMarqueeElementEvents2_onstartEventHandler m_onstartDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLMarqueeElementEvents2), typeof(HTMLMarqueeElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLMarqueeElementEvents2_Event
+    {
+        event HTMLMarqueeElementEvents2_onhelpEventHandler onhelp;
+        event HTMLMarqueeElementEvents2_onclickEventHandler onclick;
+        event HTMLMarqueeElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLMarqueeElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLMarqueeElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLMarqueeElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLMarqueeElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLMarqueeElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLMarqueeElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLMarqueeElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLMarqueeElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLMarqueeElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLMarqueeElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLMarqueeElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLMarqueeElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLMarqueeElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLMarqueeElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLMarqueeElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLMarqueeElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLMarqueeElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLMarqueeElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLMarqueeElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLMarqueeElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLMarqueeElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLMarqueeElementEvents2_onscrollEventHandler onscroll;
+        event HTMLMarqueeElementEvents2_onfocusEventHandler onfocus;
+        event HTMLMarqueeElementEvents2_onblurEventHandler onblur;
+        event HTMLMarqueeElementEvents2_onresizeEventHandler onresize;
+        event HTMLMarqueeElementEvents2_ondragEventHandler ondrag;
+        event HTMLMarqueeElementEvents2_ondragendEventHandler ondragend;
+        event HTMLMarqueeElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLMarqueeElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLMarqueeElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLMarqueeElementEvents2_ondropEventHandler ondrop;
+        event HTMLMarqueeElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLMarqueeElementEvents2_oncutEventHandler oncut;
+        event HTMLMarqueeElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLMarqueeElementEvents2_oncopyEventHandler oncopy;
+        event HTMLMarqueeElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLMarqueeElementEvents2_onpasteEventHandler onpaste;
+        event HTMLMarqueeElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLMarqueeElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLMarqueeElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLMarqueeElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLMarqueeElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLMarqueeElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLMarqueeElementEvents2_onpageEventHandler onpage;
+        event HTMLMarqueeElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLMarqueeElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLMarqueeElementEvents2_onactivateEventHandler onactivate;
+        event HTMLMarqueeElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLMarqueeElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLMarqueeElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLMarqueeElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLMarqueeElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLMarqueeElementEvents2_onmoveEventHandler onmove;
+        event HTMLMarqueeElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLMarqueeElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLMarqueeElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLMarqueeElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLMarqueeElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLMarqueeElementEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLMarqueeElementEvents2_onchangeEventHandler onchange;
+        event HTMLMarqueeElementEvents2_onselectEventHandler onselect;
+        event HTMLMarqueeElementEvents2_onbounceEventHandler onbounce;
+        event HTMLMarqueeElementEvents2_onfinishEventHandler onfinish;
+        event HTMLMarqueeElementEvents2_onstartEventHandler onstart;
+    }
+
+    public sealed class HTMLMarqueeElementEvents2_EventProvider : HTMLMarqueeElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLMarqueeElementEvents2_SinkHelper> connection;
+
+        public HTMLMarqueeElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLMarqueeElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLMarqueeElementEvents2).GUID, () => new HTMLMarqueeElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLMarqueeElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onselectEventHandler onselect
+        {
+            add => connection.Add(sink => sink.m_onselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onbounceEventHandler onbounce
+        {
+            add => connection.Add(sink => sink.m_onbounceDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbounceDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onfinishEventHandler onfinish
+        {
+            add => connection.Add(sink => sink.m_onfinishDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfinishDelegate -= value);
+        }
+        public event HTMLMarqueeElementEvents2_onstartEventHandler onstart
+        {
+            add => connection.Add(sink => sink.m_onstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onstartDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

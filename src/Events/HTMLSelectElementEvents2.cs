@@ -1,11 +1,13 @@
 /*
  * The HTMLSelectElementEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLSelectElementEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLSelectElementEvents2_Event, through which a caller subscribes handlers;
+ * HTMLSelectElementEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -333,5 +335,403 @@ namespace MSHTML
         public HTMLSelectElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
         public HTMLSelectElementEvents2_onchangeEventHandler m_onchangeDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLSelectElementEvents2), typeof(HTMLSelectElementEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLSelectElementEvents2_Event
+    {
+        event HTMLSelectElementEvents2_onhelpEventHandler onhelp;
+        event HTMLSelectElementEvents2_onclickEventHandler onclick;
+        event HTMLSelectElementEvents2_ondblclickEventHandler ondblclick;
+        event HTMLSelectElementEvents2_onkeypressEventHandler onkeypress;
+        event HTMLSelectElementEvents2_onkeydownEventHandler onkeydown;
+        event HTMLSelectElementEvents2_onkeyupEventHandler onkeyup;
+        event HTMLSelectElementEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLSelectElementEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLSelectElementEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLSelectElementEvents2_onmousedownEventHandler onmousedown;
+        event HTMLSelectElementEvents2_onmouseupEventHandler onmouseup;
+        event HTMLSelectElementEvents2_onselectstartEventHandler onselectstart;
+        event HTMLSelectElementEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLSelectElementEvents2_ondragstartEventHandler ondragstart;
+        event HTMLSelectElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLSelectElementEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLSelectElementEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLSelectElementEvents2_onrowexitEventHandler onrowexit;
+        event HTMLSelectElementEvents2_onrowenterEventHandler onrowenter;
+        event HTMLSelectElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLSelectElementEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLSelectElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLSelectElementEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLSelectElementEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLSelectElementEvents2_onscrollEventHandler onscroll;
+        event HTMLSelectElementEvents2_onfocusEventHandler onfocus;
+        event HTMLSelectElementEvents2_onblurEventHandler onblur;
+        event HTMLSelectElementEvents2_onresizeEventHandler onresize;
+        event HTMLSelectElementEvents2_ondragEventHandler ondrag;
+        event HTMLSelectElementEvents2_ondragendEventHandler ondragend;
+        event HTMLSelectElementEvents2_ondragenterEventHandler ondragenter;
+        event HTMLSelectElementEvents2_ondragoverEventHandler ondragover;
+        event HTMLSelectElementEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLSelectElementEvents2_ondropEventHandler ondrop;
+        event HTMLSelectElementEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLSelectElementEvents2_oncutEventHandler oncut;
+        event HTMLSelectElementEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLSelectElementEvents2_oncopyEventHandler oncopy;
+        event HTMLSelectElementEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLSelectElementEvents2_onpasteEventHandler onpaste;
+        event HTMLSelectElementEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLSelectElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLSelectElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLSelectElementEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLSelectElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLSelectElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLSelectElementEvents2_onpageEventHandler onpage;
+        event HTMLSelectElementEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLSelectElementEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLSelectElementEvents2_onactivateEventHandler onactivate;
+        event HTMLSelectElementEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLSelectElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLSelectElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLSelectElementEvents2_onfocusinEventHandler onfocusin;
+        event HTMLSelectElementEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLSelectElementEvents2_onmoveEventHandler onmove;
+        event HTMLSelectElementEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLSelectElementEvents2_onmovestartEventHandler onmovestart;
+        event HTMLSelectElementEvents2_onmoveendEventHandler onmoveend;
+        event HTMLSelectElementEvents2_onresizestartEventHandler onresizestart;
+        event HTMLSelectElementEvents2_onresizeendEventHandler onresizeend;
+        event HTMLSelectElementEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLSelectElementEvents2_onchangeEventHandler onchange;
+    }
+
+    public sealed class HTMLSelectElementEvents2_EventProvider : HTMLSelectElementEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLSelectElementEvents2_SinkHelper> connection;
+
+        public HTMLSelectElementEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLSelectElementEvents2_SinkHelper>(
+                eventSource, typeof(HTMLSelectElementEvents2).GUID, () => new HTMLSelectElementEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLSelectElementEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLSelectElementEvents2_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

@@ -1,11 +1,13 @@
 /*
  * The HTMLTextContainerEvents event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLTextContainerEvents_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLTextContainerEvents_Event, through which a caller subscribes handlers;
+ * HTMLTextContainerEvents_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -213,5 +215,415 @@ namespace MSHTML
         public HTMLTextContainerEvents_onchangeEventHandler m_onchangeDelegate;
         public HTMLTextContainerEvents_onselectEventHandler m_onselectDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLTextContainerEvents), typeof(HTMLTextContainerEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLTextContainerEvents_Event
+    {
+        event HTMLTextContainerEvents_onhelpEventHandler onhelp;
+        event HTMLTextContainerEvents_onclickEventHandler onclick;
+        event HTMLTextContainerEvents_ondblclickEventHandler ondblclick;
+        event HTMLTextContainerEvents_onkeypressEventHandler onkeypress;
+        event HTMLTextContainerEvents_onkeydownEventHandler onkeydown;
+        event HTMLTextContainerEvents_onkeyupEventHandler onkeyup;
+        event HTMLTextContainerEvents_onmouseoutEventHandler onmouseout;
+        event HTMLTextContainerEvents_onmouseoverEventHandler onmouseover;
+        event HTMLTextContainerEvents_onmousemoveEventHandler onmousemove;
+        event HTMLTextContainerEvents_onmousedownEventHandler onmousedown;
+        event HTMLTextContainerEvents_onmouseupEventHandler onmouseup;
+        event HTMLTextContainerEvents_onselectstartEventHandler onselectstart;
+        event HTMLTextContainerEvents_onfilterchangeEventHandler onfilterchange;
+        event HTMLTextContainerEvents_ondragstartEventHandler ondragstart;
+        event HTMLTextContainerEvents_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLTextContainerEvents_onafterupdateEventHandler onafterupdate;
+        event HTMLTextContainerEvents_onerrorupdateEventHandler onerrorupdate;
+        event HTMLTextContainerEvents_onrowexitEventHandler onrowexit;
+        event HTMLTextContainerEvents_onrowenterEventHandler onrowenter;
+        event HTMLTextContainerEvents_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLTextContainerEvents_ondataavailableEventHandler ondataavailable;
+        event HTMLTextContainerEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLTextContainerEvents_onlosecaptureEventHandler onlosecapture;
+        event HTMLTextContainerEvents_onpropertychangeEventHandler onpropertychange;
+        event HTMLTextContainerEvents_onscrollEventHandler onscroll;
+        event HTMLTextContainerEvents_onfocusEventHandler onfocus;
+        event HTMLTextContainerEvents_onblurEventHandler onblur;
+        event HTMLTextContainerEvents_onresizeEventHandler onresize;
+        event HTMLTextContainerEvents_ondragEventHandler ondrag;
+        event HTMLTextContainerEvents_ondragendEventHandler ondragend;
+        event HTMLTextContainerEvents_ondragenterEventHandler ondragenter;
+        event HTMLTextContainerEvents_ondragoverEventHandler ondragover;
+        event HTMLTextContainerEvents_ondragleaveEventHandler ondragleave;
+        event HTMLTextContainerEvents_ondropEventHandler ondrop;
+        event HTMLTextContainerEvents_onbeforecutEventHandler onbeforecut;
+        event HTMLTextContainerEvents_oncutEventHandler oncut;
+        event HTMLTextContainerEvents_onbeforecopyEventHandler onbeforecopy;
+        event HTMLTextContainerEvents_oncopyEventHandler oncopy;
+        event HTMLTextContainerEvents_onbeforepasteEventHandler onbeforepaste;
+        event HTMLTextContainerEvents_onpasteEventHandler onpaste;
+        event HTMLTextContainerEvents_oncontextmenuEventHandler oncontextmenu;
+        event HTMLTextContainerEvents_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLTextContainerEvents_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLTextContainerEvents_oncellchangeEventHandler oncellchange;
+        event HTMLTextContainerEvents_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLTextContainerEvents_onbeforeeditfocusEventHandler onbeforeeditfocus;
+        event HTMLTextContainerEvents_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLTextContainerEvents_onpageEventHandler onpage;
+        event HTMLTextContainerEvents_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLTextContainerEvents_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLTextContainerEvents_onmoveEventHandler onmove;
+        event HTMLTextContainerEvents_oncontrolselectEventHandler oncontrolselect;
+        event HTMLTextContainerEvents_onmovestartEventHandler onmovestart;
+        event HTMLTextContainerEvents_onmoveendEventHandler onmoveend;
+        event HTMLTextContainerEvents_onresizestartEventHandler onresizestart;
+        event HTMLTextContainerEvents_onresizeendEventHandler onresizeend;
+        event HTMLTextContainerEvents_onmouseenterEventHandler onmouseenter;
+        event HTMLTextContainerEvents_onmouseleaveEventHandler onmouseleave;
+        event HTMLTextContainerEvents_onmousewheelEventHandler onmousewheel;
+        event HTMLTextContainerEvents_onactivateEventHandler onactivate;
+        event HTMLTextContainerEvents_ondeactivateEventHandler ondeactivate;
+        event HTMLTextContainerEvents_onfocusinEventHandler onfocusin;
+        event HTMLTextContainerEvents_onfocusoutEventHandler onfocusout;
+        event HTMLTextContainerEvents_onchangeEventHandler onchange;
+        event HTMLTextContainerEvents_onselectEventHandler onselect;
+    }
+
+    public sealed class HTMLTextContainerEvents_EventProvider : HTMLTextContainerEvents_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLTextContainerEvents_SinkHelper> connection;
+
+        public HTMLTextContainerEvents_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLTextContainerEvents_SinkHelper>(
+                eventSource, typeof(HTMLTextContainerEvents).GUID, () => new HTMLTextContainerEvents_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLTextContainerEvents_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforeeditfocusEventHandler onbeforeeditfocus
+        {
+            add => connection.Add(sink => sink.m_onbeforeeditfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeeditfocusDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents_onselectEventHandler onselect
+        {
+            add => connection.Add(sink => sink.m_onselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }

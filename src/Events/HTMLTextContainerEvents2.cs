@@ -1,11 +1,13 @@
 /*
  * The HTMLTextContainerEvents2 event set: the dispatch interface through which the engine fires its
- * events, each bound by its DispId, one delegate per event, and the fields of
+ * events, each bound by its DispId, one delegate per event, the fields of
  * HTMLTextContainerEvents2_SinkHelper that hold the assigned handlers and the cookie of its
- * connection.
+ * connection, and HTMLTextContainerEvents2_Event, through which a caller subscribes handlers;
+ * HTMLTextContainerEvents2_EventProvider connects the sink to the event source.
  */
 namespace MSHTML
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -336,5 +338,409 @@ namespace MSHTML
         public HTMLTextContainerEvents2_onchangeEventHandler m_onchangeDelegate;
         public HTMLTextContainerEvents2_onselectEventHandler m_onselectDelegate;
         public int m_dwCookie;
+    }
+
+    [ComEventInterface(typeof(HTMLTextContainerEvents2), typeof(HTMLTextContainerEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface HTMLTextContainerEvents2_Event
+    {
+        event HTMLTextContainerEvents2_onhelpEventHandler onhelp;
+        event HTMLTextContainerEvents2_onclickEventHandler onclick;
+        event HTMLTextContainerEvents2_ondblclickEventHandler ondblclick;
+        event HTMLTextContainerEvents2_onkeypressEventHandler onkeypress;
+        event HTMLTextContainerEvents2_onkeydownEventHandler onkeydown;
+        event HTMLTextContainerEvents2_onkeyupEventHandler onkeyup;
+        event HTMLTextContainerEvents2_onmouseoutEventHandler onmouseout;
+        event HTMLTextContainerEvents2_onmouseoverEventHandler onmouseover;
+        event HTMLTextContainerEvents2_onmousemoveEventHandler onmousemove;
+        event HTMLTextContainerEvents2_onmousedownEventHandler onmousedown;
+        event HTMLTextContainerEvents2_onmouseupEventHandler onmouseup;
+        event HTMLTextContainerEvents2_onselectstartEventHandler onselectstart;
+        event HTMLTextContainerEvents2_onfilterchangeEventHandler onfilterchange;
+        event HTMLTextContainerEvents2_ondragstartEventHandler ondragstart;
+        event HTMLTextContainerEvents2_onbeforeupdateEventHandler onbeforeupdate;
+        event HTMLTextContainerEvents2_onafterupdateEventHandler onafterupdate;
+        event HTMLTextContainerEvents2_onerrorupdateEventHandler onerrorupdate;
+        event HTMLTextContainerEvents2_onrowexitEventHandler onrowexit;
+        event HTMLTextContainerEvents2_onrowenterEventHandler onrowenter;
+        event HTMLTextContainerEvents2_ondatasetchangedEventHandler ondatasetchanged;
+        event HTMLTextContainerEvents2_ondataavailableEventHandler ondataavailable;
+        event HTMLTextContainerEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+        event HTMLTextContainerEvents2_onlosecaptureEventHandler onlosecapture;
+        event HTMLTextContainerEvents2_onpropertychangeEventHandler onpropertychange;
+        event HTMLTextContainerEvents2_onscrollEventHandler onscroll;
+        event HTMLTextContainerEvents2_onfocusEventHandler onfocus;
+        event HTMLTextContainerEvents2_onblurEventHandler onblur;
+        event HTMLTextContainerEvents2_onresizeEventHandler onresize;
+        event HTMLTextContainerEvents2_ondragEventHandler ondrag;
+        event HTMLTextContainerEvents2_ondragendEventHandler ondragend;
+        event HTMLTextContainerEvents2_ondragenterEventHandler ondragenter;
+        event HTMLTextContainerEvents2_ondragoverEventHandler ondragover;
+        event HTMLTextContainerEvents2_ondragleaveEventHandler ondragleave;
+        event HTMLTextContainerEvents2_ondropEventHandler ondrop;
+        event HTMLTextContainerEvents2_onbeforecutEventHandler onbeforecut;
+        event HTMLTextContainerEvents2_oncutEventHandler oncut;
+        event HTMLTextContainerEvents2_onbeforecopyEventHandler onbeforecopy;
+        event HTMLTextContainerEvents2_oncopyEventHandler oncopy;
+        event HTMLTextContainerEvents2_onbeforepasteEventHandler onbeforepaste;
+        event HTMLTextContainerEvents2_onpasteEventHandler onpaste;
+        event HTMLTextContainerEvents2_oncontextmenuEventHandler oncontextmenu;
+        event HTMLTextContainerEvents2_onrowsdeleteEventHandler onrowsdelete;
+        event HTMLTextContainerEvents2_onrowsinsertedEventHandler onrowsinserted;
+        event HTMLTextContainerEvents2_oncellchangeEventHandler oncellchange;
+        event HTMLTextContainerEvents2_onreadystatechangeEventHandler onreadystatechange;
+        event HTMLTextContainerEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+        event HTMLTextContainerEvents2_onpageEventHandler onpage;
+        event HTMLTextContainerEvents2_onmouseenterEventHandler onmouseenter;
+        event HTMLTextContainerEvents2_onmouseleaveEventHandler onmouseleave;
+        event HTMLTextContainerEvents2_onactivateEventHandler onactivate;
+        event HTMLTextContainerEvents2_ondeactivateEventHandler ondeactivate;
+        event HTMLTextContainerEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+        event HTMLTextContainerEvents2_onbeforeactivateEventHandler onbeforeactivate;
+        event HTMLTextContainerEvents2_onfocusinEventHandler onfocusin;
+        event HTMLTextContainerEvents2_onfocusoutEventHandler onfocusout;
+        event HTMLTextContainerEvents2_onmoveEventHandler onmove;
+        event HTMLTextContainerEvents2_oncontrolselectEventHandler oncontrolselect;
+        event HTMLTextContainerEvents2_onmovestartEventHandler onmovestart;
+        event HTMLTextContainerEvents2_onmoveendEventHandler onmoveend;
+        event HTMLTextContainerEvents2_onresizestartEventHandler onresizestart;
+        event HTMLTextContainerEvents2_onresizeendEventHandler onresizeend;
+        event HTMLTextContainerEvents2_onmousewheelEventHandler onmousewheel;
+        event HTMLTextContainerEvents2_onchangeEventHandler onchange;
+        event HTMLTextContainerEvents2_onselectEventHandler onselect;
+    }
+
+    public sealed class HTMLTextContainerEvents2_EventProvider : HTMLTextContainerEvents2_Event, IDisposable
+    {
+        private readonly EventSinkConnection<HTMLTextContainerEvents2_SinkHelper> connection;
+
+        public HTMLTextContainerEvents2_EventProvider(object eventSource)
+        {
+            connection = new EventSinkConnection<HTMLTextContainerEvents2_SinkHelper>(
+                eventSource, typeof(HTMLTextContainerEvents2).GUID, () => new HTMLTextContainerEvents2_SinkHelper(),
+                sink => sink.m_dwCookie, (sink, cookie) => sink.m_dwCookie = cookie);
+        }
+
+        public event HTMLTextContainerEvents2_onhelpEventHandler onhelp
+        {
+            add => connection.Add(sink => sink.m_onhelpDelegate += value);
+            remove => connection.Remove(sink => sink.m_onhelpDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onclickEventHandler onclick
+        {
+            add => connection.Add(sink => sink.m_onclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_onclickDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondblclickEventHandler ondblclick
+        {
+            add => connection.Add(sink => sink.m_ondblclickDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondblclickDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onkeypressEventHandler onkeypress
+        {
+            add => connection.Add(sink => sink.m_onkeypressDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeypressDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onkeydownEventHandler onkeydown
+        {
+            add => connection.Add(sink => sink.m_onkeydownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeydownDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onkeyupEventHandler onkeyup
+        {
+            add => connection.Add(sink => sink.m_onkeyupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onkeyupDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmouseoutEventHandler onmouseout
+        {
+            add => connection.Add(sink => sink.m_onmouseoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmouseoverEventHandler onmouseover
+        {
+            add => connection.Add(sink => sink.m_onmouseoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseoverDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmousemoveEventHandler onmousemove
+        {
+            add => connection.Add(sink => sink.m_onmousemoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousemoveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmousedownEventHandler onmousedown
+        {
+            add => connection.Add(sink => sink.m_onmousedownDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousedownDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmouseupEventHandler onmouseup
+        {
+            add => connection.Add(sink => sink.m_onmouseupDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseupDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onselectstartEventHandler onselectstart
+        {
+            add => connection.Add(sink => sink.m_onselectstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectstartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onfilterchangeEventHandler onfilterchange
+        {
+            add => connection.Add(sink => sink.m_onfilterchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfilterchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragstartEventHandler ondragstart
+        {
+            add => connection.Add(sink => sink.m_ondragstartDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragstartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforeupdateEventHandler onbeforeupdate
+        {
+            add => connection.Add(sink => sink.m_onbeforeupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onafterupdateEventHandler onafterupdate
+        {
+            add => connection.Add(sink => sink.m_onafterupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onafterupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onerrorupdateEventHandler onerrorupdate
+        {
+            add => connection.Add(sink => sink.m_onerrorupdateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onerrorupdateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onrowexitEventHandler onrowexit
+        {
+            add => connection.Add(sink => sink.m_onrowexitDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowexitDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onrowenterEventHandler onrowenter
+        {
+            add => connection.Add(sink => sink.m_onrowenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondatasetchangedEventHandler ondatasetchanged
+        {
+            add => connection.Add(sink => sink.m_ondatasetchangedDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetchangedDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondataavailableEventHandler ondataavailable
+        {
+            add => connection.Add(sink => sink.m_ondataavailableDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondataavailableDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondatasetcompleteEventHandler ondatasetcomplete
+        {
+            add => connection.Add(sink => sink.m_ondatasetcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondatasetcompleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onlosecaptureEventHandler onlosecapture
+        {
+            add => connection.Add(sink => sink.m_onlosecaptureDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlosecaptureDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onpropertychangeEventHandler onpropertychange
+        {
+            add => connection.Add(sink => sink.m_onpropertychangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpropertychangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onscrollEventHandler onscroll
+        {
+            add => connection.Add(sink => sink.m_onscrollDelegate += value);
+            remove => connection.Remove(sink => sink.m_onscrollDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onfocusEventHandler onfocus
+        {
+            add => connection.Add(sink => sink.m_onfocusDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onblurEventHandler onblur
+        {
+            add => connection.Add(sink => sink.m_onblurDelegate += value);
+            remove => connection.Remove(sink => sink.m_onblurDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onresizeEventHandler onresize
+        {
+            add => connection.Add(sink => sink.m_onresizeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragEventHandler ondrag
+        {
+            add => connection.Add(sink => sink.m_ondragDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragendEventHandler ondragend
+        {
+            add => connection.Add(sink => sink.m_ondragendDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragenterEventHandler ondragenter
+        {
+            add => connection.Add(sink => sink.m_ondragenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragoverEventHandler ondragover
+        {
+            add => connection.Add(sink => sink.m_ondragoverDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragoverDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondragleaveEventHandler ondragleave
+        {
+            add => connection.Add(sink => sink.m_ondragleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondragleaveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondropEventHandler ondrop
+        {
+            add => connection.Add(sink => sink.m_ondropDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondropDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforecutEventHandler onbeforecut
+        {
+            add => connection.Add(sink => sink.m_onbeforecutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_oncutEventHandler oncut
+        {
+            add => connection.Add(sink => sink.m_oncutDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforecopyEventHandler onbeforecopy
+        {
+            add => connection.Add(sink => sink.m_onbeforecopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforecopyDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_oncopyEventHandler oncopy
+        {
+            add => connection.Add(sink => sink.m_oncopyDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncopyDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforepasteEventHandler onbeforepaste
+        {
+            add => connection.Add(sink => sink.m_onbeforepasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforepasteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onpasteEventHandler onpaste
+        {
+            add => connection.Add(sink => sink.m_onpasteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpasteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_oncontextmenuEventHandler oncontextmenu
+        {
+            add => connection.Add(sink => sink.m_oncontextmenuDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontextmenuDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onrowsdeleteEventHandler onrowsdelete
+        {
+            add => connection.Add(sink => sink.m_onrowsdeleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsdeleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onrowsinsertedEventHandler onrowsinserted
+        {
+            add => connection.Add(sink => sink.m_onrowsinsertedDelegate += value);
+            remove => connection.Remove(sink => sink.m_onrowsinsertedDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_oncellchangeEventHandler oncellchange
+        {
+            add => connection.Add(sink => sink.m_oncellchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncellchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onreadystatechangeEventHandler onreadystatechange
+        {
+            add => connection.Add(sink => sink.m_onreadystatechangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onreadystatechangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onlayoutcompleteEventHandler onlayoutcomplete
+        {
+            add => connection.Add(sink => sink.m_onlayoutcompleteDelegate += value);
+            remove => connection.Remove(sink => sink.m_onlayoutcompleteDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onpageEventHandler onpage
+        {
+            add => connection.Add(sink => sink.m_onpageDelegate += value);
+            remove => connection.Remove(sink => sink.m_onpageDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmouseenterEventHandler onmouseenter
+        {
+            add => connection.Add(sink => sink.m_onmouseenterDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseenterDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmouseleaveEventHandler onmouseleave
+        {
+            add => connection.Add(sink => sink.m_onmouseleaveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmouseleaveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onactivateEventHandler onactivate
+        {
+            add => connection.Add(sink => sink.m_onactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_ondeactivateEventHandler ondeactivate
+        {
+            add => connection.Add(sink => sink.m_ondeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_ondeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforedeactivateEventHandler onbeforedeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforedeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforedeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onbeforeactivateEventHandler onbeforeactivate
+        {
+            add => connection.Add(sink => sink.m_onbeforeactivateDelegate += value);
+            remove => connection.Remove(sink => sink.m_onbeforeactivateDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onfocusinEventHandler onfocusin
+        {
+            add => connection.Add(sink => sink.m_onfocusinDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusinDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onfocusoutEventHandler onfocusout
+        {
+            add => connection.Add(sink => sink.m_onfocusoutDelegate += value);
+            remove => connection.Remove(sink => sink.m_onfocusoutDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmoveEventHandler onmove
+        {
+            add => connection.Add(sink => sink.m_onmoveDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_oncontrolselectEventHandler oncontrolselect
+        {
+            add => connection.Add(sink => sink.m_oncontrolselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_oncontrolselectDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmovestartEventHandler onmovestart
+        {
+            add => connection.Add(sink => sink.m_onmovestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmovestartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmoveendEventHandler onmoveend
+        {
+            add => connection.Add(sink => sink.m_onmoveendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmoveendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onresizestartEventHandler onresizestart
+        {
+            add => connection.Add(sink => sink.m_onresizestartDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizestartDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onresizeendEventHandler onresizeend
+        {
+            add => connection.Add(sink => sink.m_onresizeendDelegate += value);
+            remove => connection.Remove(sink => sink.m_onresizeendDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onmousewheelEventHandler onmousewheel
+        {
+            add => connection.Add(sink => sink.m_onmousewheelDelegate += value);
+            remove => connection.Remove(sink => sink.m_onmousewheelDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onchangeEventHandler onchange
+        {
+            add => connection.Add(sink => sink.m_onchangeDelegate += value);
+            remove => connection.Remove(sink => sink.m_onchangeDelegate -= value);
+        }
+        public event HTMLTextContainerEvents2_onselectEventHandler onselect
+        {
+            add => connection.Add(sink => sink.m_onselectDelegate += value);
+            remove => connection.Remove(sink => sink.m_onselectDelegate -= value);
+        }
+
+        public void Dispose() => connection.Dispose();
     }
 }
