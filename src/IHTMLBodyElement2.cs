@@ -18,8 +18,8 @@ namespace MSHTML
     public interface IHTMLBodyElement2
     {
         [DispId(-2147412046)]
-        object onbeforeprint { [TypeLibFunc((short) 20), DispId(-2147412046), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412046), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object onbeforeprint { [TypeLibFunc((short) 20), DispId(-2147412046), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147412046), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [DispId(-2147412045)]
-        object onafterprint { [TypeLibFunc((short) 20), DispId(-2147412045), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412045), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object onafterprint { [TypeLibFunc((short) 20), DispId(-2147412045), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147412045), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
 }

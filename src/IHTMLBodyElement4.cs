@@ -13,12 +13,12 @@ namespace MSHTML
     public interface IHTMLBodyElement4
     {
         [DispId(-2147412002)]
-        object onmessage { [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object onmessage { [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147412002), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         /// <summary>
         /// This DispId is not next to onmessage's, so each value must match the engine's own
         /// identifier rather than follow a sequence.
         /// </summary>
         [DispId(-2147412012)]
-        object onstorage { [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object onstorage { [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147412012), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
 }

@@ -13,6 +13,6 @@ namespace MSHTML
     public interface IHTMLBodyElement5
     {
         [DispId(-2147411920)]
-        object onpopstate { [TypeLibFunc((short) 20), DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 20)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        object onpopstate { [DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 20)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
 }

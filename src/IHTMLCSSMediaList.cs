@@ -13,7 +13,7 @@ namespace MSHTML
     public interface IHTMLCSSMediaList
     {
         [DispId(0x3e9)]
-        string mediaText { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string mediaText { [DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x3ea)]
         int length { [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] get; }
 

@@ -15,7 +15,7 @@ namespace MSHTML
         [DispId(0x44d)]
         ushort type { [DispId(0x44d), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x44e)]
-        string cssText { [DispId(0x44e), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x44e), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string cssText { [DispId(0x44e), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x44e), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// Returns this same interface type, so code can climb from a nested rule toward its
         /// container one step at a time.

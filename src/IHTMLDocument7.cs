@@ -93,14 +93,6 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
         object onmsthumbnailclick
         {
-            // The getter converts the native VARIANT to object by the usual interop rules. An
-            // empty VARIANT becomes null, a BSTR becomes string and a dispatch pointer becomes a
-            // COM wrapper object. Callers must type-check the result.
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
             // The In and Struct marshaling sends the new value as a by-value VARIANT. A null value
             // goes out as an empty VARIANT, and nothing is written back to the managed argument.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
@@ -109,6 +101,14 @@ namespace MSHTML
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            // The getter converts the native VARIANT to object by the usual interop rules. An
+            // empty VARIANT becomes null, a BSTR becomes string and a dispatch pointer becomes a
+            // COM wrapper object. Callers must type-check the result.
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -182,13 +182,6 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147411982)]
         object onmssitemodejumplistitemremoved
         {
-            // The getter returns whatever VARIANT the native property holds, converted to object.
-            // No static type is promised beyond object.
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411982)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
             // A null value clears the property to an empty VARIANT on the way out. Any other
             // object is converted to a VARIANT according to its runtime type before the native
             // setter runs.
@@ -198,6 +191,13 @@ namespace MSHTML
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            // The getter returns whatever VARIANT the native property holds, converted to object.
+            // No static type is promised beyond object.
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411982)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -247,20 +247,20 @@ namespace MSHTML
         
         /// <summary>
         /// This boolean has no MarshalAs attribute, so by the COM interop default it crosses as a
-        /// VARIANT_BOOL. Its getter and setter take slots 26 and 27.
+        /// VARIANT_BOOL. Its setter and getter take slots 26 and 27.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1129)]
         bool xmlStandalone
         {
-            [System.Runtime.InteropServices.DispIdAttribute(1129)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
             // A true value is sent as VARIANT_TRUE and false as VARIANT_FALSE by that same default
             // conversion.
             [System.Runtime.InteropServices.DispIdAttribute(1129)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(1129)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -270,10 +270,6 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(1130)]
         string xmlVersion
         {
-            [System.Runtime.InteropServices.DispIdAttribute(1130)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
             // Passing null sends a null BSTR, which differs from an empty string once marshaled,
             // so choose between them deliberately.
             [System.Runtime.InteropServices.DispIdAttribute(1130)]
@@ -281,6 +277,10 @@ namespace MSHTML
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(1130)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -294,12 +294,18 @@ namespace MSHTML
         
         /// <summary>
         /// This property begins the block of handler properties that runs to onwaiting, each taking
-        /// two slots. The getter here is slot 31, so onwaiting ends at slot 104. Every member after
+        /// two slots. The setter here is slot 31, so onwaiting ends at slot 104. Every member after
         /// the block depends on that count.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
         object onabort
         {
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
             // Every handler accessor in this block carries the same raw TypeLibFunc short, 20, on
             // both getter and setter. Keep it uniform when copying a block.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
@@ -307,12 +313,6 @@ namespace MSHTML
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            set;
         }
         
         /// <summary>
@@ -323,6 +323,12 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
         object onblur
         {
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
             // The getter yields null when the native property holds an empty VARIANT, so null here
             // means no handler value is stored.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
@@ -330,12 +336,6 @@ namespace MSHTML
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            set;
         }
         
         /// <summary>
@@ -348,15 +348,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411978)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411978)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411978)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -369,15 +369,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411977)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411977)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411977)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -389,15 +389,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412082)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412082)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412082)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -409,6 +409,12 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
         object ondrag
         {
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
             // These drag getters, like the others, return object. Test the result with is or as
             // before treating it as a COM object or as a string.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
@@ -416,12 +422,6 @@ namespace MSHTML
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            set;
         }
         
         /// <summary>
@@ -433,15 +433,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412062)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412062)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412062)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -454,15 +454,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412061)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412061)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412061)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -474,15 +474,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412059)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412059)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412059)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -493,6 +493,12 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
         object ondragover
         {
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
             // Reading this property back converts that VARIANT to the corresponding boxed .NET
             // type, so the caller gets a boxed value rather than a wrapper.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
@@ -500,12 +506,6 @@ namespace MSHTML
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            set;
         }
         
         /// <summary>
@@ -517,15 +517,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412058)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412058)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412058)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -537,15 +537,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411976)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411976)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411976)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -557,15 +557,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411975)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411975)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411975)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -577,15 +577,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411974)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411974)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411974)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -597,15 +597,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412083)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412083)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412083)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -617,15 +617,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412098)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412098)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412098)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -638,15 +638,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411985)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411985)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411985)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -656,6 +656,12 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147412080)]
         object onload
         {
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412080)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
             // The getter uses the same VARIANT-to-object conversion as every other handler getter.
             // A stored function or dispatch object comes back as a COM wrapper, not as its
             // original managed type.
@@ -664,12 +670,6 @@ namespace MSHTML
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412080)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            set;
         }
         
         /// <summary>
@@ -681,15 +681,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411973)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411973)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411973)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -701,15 +701,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411972)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411972)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411972)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -720,15 +720,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411971)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411971)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411971)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -739,15 +739,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411970)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411970)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411970)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -758,15 +758,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411969)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411969)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411969)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -778,15 +778,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411968)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411968)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411968)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -797,15 +797,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411967)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411967)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411967)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -817,15 +817,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411966)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411966)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411966)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -837,15 +837,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412100)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412100)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412100)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -857,15 +857,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412081)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412081)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412081)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -876,15 +876,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411965)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411965)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411965)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -895,15 +895,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411964)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411964)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411964)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -915,15 +915,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412102)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412102)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412102)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -934,15 +934,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411963)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411963)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411963)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -954,15 +954,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412101)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147412101)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147412101)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -973,15 +973,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411962)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411962)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411962)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -992,15 +992,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411961)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411961)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411961)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -1011,15 +1011,15 @@ namespace MSHTML
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411960)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411960)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411960)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -1030,19 +1030,19 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
         object onwaiting
         {
-            [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
-            // This setter is the final entry of the handler block. The next vtable slot, 105,
-            // belongs to normalize.
+            // The getter after this setter is the final entry of the handler block. The next vtable
+            // slot, 105, belongs to normalize.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
         
         /// <summary>
@@ -1088,10 +1088,6 @@ namespace MSHTML
         [System.Runtime.InteropServices.DispIdAttribute(1137)]
         IHTMLElement body
         {
-            [System.Runtime.InteropServices.DispIdAttribute(1137)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-            get;
             // The new element is passed as an interface pointer. The argument must be a COM
             // wrapper for IHTMLElement or an object implementing it, so that the marshaler can
             // supply a pointer. A null argument goes out as a null pointer.
@@ -1100,6 +1096,10 @@ namespace MSHTML
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
+            [System.Runtime.InteropServices.DispIdAttribute(1137)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
         }
 
         /// <summary>

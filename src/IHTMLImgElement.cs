@@ -25,50 +25,6 @@ namespace MSHTML
     public interface IHTMLImgElement
     {
         /// <summary>
-        /// Text is marshaled as a BSTR in both directions. The marshaler copies the returned BSTR
-        /// into a managed string and frees the native one, and assigning null passes a null BSTR.
-        /// </summary>
-        [DispId(1002)]
-        string alt
-        {
-            // InternalCall with the Runtime code type means there is no managed body and the
-            // runtime makes the COM call. Because PreserveSig is not set, a failing HRESULT
-            // surfaces as an exception, not as a return value.
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1002)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            // The In attribute makes the value flow one way, to the element; nothing is copied
-            // back into the caller's variable after the call.
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1002)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            set;
-        }
-
-        /// <summary>
-        /// Typed as object and marshaled as a VARIANT, so the marshaler picks the VARIANT type from
-        /// the boxed value: 2 goes as a 32-bit integer and "2" as a BSTR. Check the type of what
-        /// the getter returns before casting it.
-        /// </summary>
-        [DispId(1004)]
-        object border
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1004)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1004)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.Struct), In]
-            set;
-        }
-
-        /// <summary>
         /// No MarshalAs is given, and in COM interop a bool defaults to VARIANT_BOOL, so true
         /// crosses as -1 and false as 0.
         /// </summary>
@@ -76,14 +32,14 @@ namespace MSHTML
         bool isMap
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(2002)]
-            [TypeLibFunc((short)20)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [TypeLibFunc((short)20)]
             [DispId(2002)]
             [param: In]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(2002)]
+            [TypeLibFunc((short)20)]
+            get;
         }
 
         /// <summary>
@@ -95,256 +51,14 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2008)]
-            [return: MarshalAs(UnmanagedType.BStr)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
             [TypeLibFunc((short)20)]
-            get;
+            set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2008)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [TypeLibFunc((short)20)]
-            set;
-        }
-
-        /// <summary>
-        /// A plain 32-bit integer with no conversion, so negative or very large numbers reach the
-        /// element unchanged. If the call fails, any rejection comes back as an exception.
-        /// </summary>
-        [DispId(1005)]
-        int vspace
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1005)]
-            [TypeLibFunc((short)20)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1005)]
-            [param: In]
-            set;
-        }
-
-        /// <summary>
-        /// Same shape as vspace, differing only in DispId and vtable slot, so the two must not swap
-        /// places in declaration order.
-        /// </summary>
-        [DispId(1006)]
-        int hspace
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1006)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1006)]
-            [param: In]
-            set;
-        }
-
-        /// <summary>
-        /// Writing src passes the new address to the element, and any loading that follows is done
-        /// by the browser component. This interface exposes load progress only through readyState,
-        /// complete and the onload, onerror and onabort slots.
-        /// </summary>
-        [DispId(1003)]
-        string src
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1003)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [DispId(1003)]
-            set;
-        }
-
-        /// <summary>
-        /// lowsrc, vrml and dynsrc follow the same BSTR get/set pattern as src, each with its own
-        /// DispId. IHTMLImgElement3 declares members with the same names under different DispIds,
-        /// and a call goes to whichever interface the reference was cast to.
-        /// </summary>
-        [DispId(1007)]
-        string lowsrc
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1007)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [DispId(1007)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            set;
-        }
-
-        [DispId(1008)]
-        string vrml
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1008)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [DispId(1008)]
-            set;
-        }
-
-        [DispId(1009)]
-        string dynsrc
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1009)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [DispId(1009)]
-            set;
-        }
-
-        /// <summary>
-        /// Getter only, so assignment does not compile. The state comes back as text, so checks
-        /// against it need string comparison rather than an enum.
-        /// </summary>
-        [DispId(-2147412996)]
-        string readyState
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147412996)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
-
-        /// <summary>
-        /// Read-only flag, marshaled as VARIANT_BOOL like isMap. Unlike the writable members it
-        /// carries no TypeLibFunc attribute.
-        /// </summary>
-        [DispId(1010)]
-        bool complete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1010)]
-            get;
-        }
-
-        /// <summary>
-        /// Typed as a VARIANT like border, so a number or a string may be passed, and the getter's
-        /// result needs a type check before use.
-        /// </summary>
-        [DispId(1011)]
-        object loop
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1011)]
-            [return: MarshalAs(UnmanagedType.Struct)]
             [TypeLibFunc((short)20)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [param: MarshalAs(UnmanagedType.Struct), In]
-            [DispId(1011)]
-            [TypeLibFunc((short)20)]
-            set;
-        }
-
-        /// <summary>
-        /// Plain BSTR text. The component decides which values it accepts, and if it rejects one
-        /// the failed call surfaces as an exception.
-        /// </summary>
-        [DispId(-2147418039)]
-        string align
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(-2147418039)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [DispId(-2147418039)]
-            set;
-        }
-
-        /// <summary>
-        /// Event handler slot marshaled as a VARIANT. A managed object assigned here is wrapped for
-        /// COM inside the VARIANT, and assigning null sends an empty VARIANT. The getter returns
-        /// whatever the component holds, which may be a COM wrapper, so cast with care.
-        /// </summary>
-        [DispId(-2147412080)]
-        object onload
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147412080)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.Struct), In]
-            [DispId(-2147412080)]
-            set;
-        }
-
-        /// <summary>
-        /// onerror and onabort use the same VARIANT slot pattern as onload, each under its own
-        /// DispId.
-        /// </summary>
-        [DispId(-2147412083)]
-        object onerror
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            [DispId(-2147412083)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [param: MarshalAs(UnmanagedType.Struct), In]
-            [TypeLibFunc((short)20)]
-            [DispId(-2147412083)]
-            set;
-        }
-
-        [DispId(-2147412084)]
-        object onabort
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147412084)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.Struct), In]
-            [DispId(-2147412084)]
-            set;
-        }
-
-        /// <summary>
-        /// Read-write BSTR text. nameProp further down is a separate read-only member with its own
-        /// DispId.
-        /// </summary>
-        [DispId(-2147418112)]
-        string name
-        {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147418112)]
-            [TypeLibFunc((short)20)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            [DispId(-2147418112)]
-            set;
         }
 
         /// <summary>
@@ -429,6 +143,292 @@ namespace MSHTML
         }
 
         /// <summary>
+        /// Typed as object and marshaled as a VARIANT, so the marshaler picks the VARIANT type from
+        /// the boxed value: 2 goes as a 32-bit integer and "2" as a BSTR. Check the type of what
+        /// the getter returns before casting it.
+        /// </summary>
+        [DispId(1004)]
+        object border
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1004)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.Struct), In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1004)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// A plain 32-bit integer with no conversion, so negative or very large numbers reach the
+        /// element unchanged. If the call fails, any rejection comes back as an exception.
+        /// </summary>
+        [DispId(1005)]
+        int vspace
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1005)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1005)]
+            [TypeLibFunc((short)20)]
+            get;
+        }
+
+        /// <summary>
+        /// Same shape as vspace, differing only in DispId and vtable slot, so the two must not swap
+        /// places in declaration order.
+        /// </summary>
+        [DispId(1006)]
+        int hspace
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1006)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1006)]
+            get;
+        }
+
+        /// <summary>
+        /// Text is marshaled as a BSTR in both directions. The marshaler copies the returned BSTR
+        /// into a managed string and frees the native one, and assigning null passes a null BSTR.
+        /// </summary>
+        [DispId(1002)]
+        string alt
+        {
+            // The In attribute makes the value flow one way, to the element; nothing is copied
+            // back into the caller's variable after the call.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1002)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            set;
+            // InternalCall with the Runtime code type means there is no managed body and the
+            // runtime makes the COM call. Because PreserveSig is not set, a failing HRESULT
+            // surfaces as an exception, not as a return value.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1002)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Writing src passes the new address to the element, and any loading that follows is done
+        /// by the browser component. This interface exposes load progress only through readyState,
+        /// complete and the onload, onerror and onabort slots.
+        /// </summary>
+        [DispId(1003)]
+        string src
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [DispId(1003)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1003)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// lowsrc, vrml and dynsrc follow the same BSTR get/set pattern as src, each with its own
+        /// DispId. IHTMLImgElement3 declares members with the same names under different DispIds,
+        /// and a call goes to whichever interface the reference was cast to.
+        /// </summary>
+        [DispId(1007)]
+        string lowsrc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [DispId(1007)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1007)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1008)]
+        string vrml
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [DispId(1008)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1008)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1009)]
+        string dynsrc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [DispId(1009)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1009)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Getter only, so assignment does not compile. The state comes back as text, so checks
+        /// against it need string comparison rather than an enum.
+        /// </summary>
+        [DispId(-2147412996)]
+        string readyState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147412996)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Read-only flag, marshaled as VARIANT_BOOL like isMap. Unlike the writable members it
+        /// carries no TypeLibFunc attribute.
+        /// </summary>
+        [DispId(1010)]
+        bool complete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1010)]
+            get;
+        }
+
+        /// <summary>
+        /// Typed as a VARIANT like border, so a number or a string may be passed, and the getter's
+        /// result needs a type check before use.
+        /// </summary>
+        [DispId(1011)]
+        object loop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Struct), In]
+            [DispId(1011)]
+            [TypeLibFunc((short)20)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1011)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc((short)20)]
+            get;
+        }
+
+        /// <summary>
+        /// Plain BSTR text. The component decides which values it accepts, and if it rejects one
+        /// the failed call surfaces as an exception.
+        /// </summary>
+        [DispId(-2147418039)]
+        string align
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [DispId(-2147418039)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(-2147418039)]
+            get;
+        }
+
+        /// <summary>
+        /// Event handler slot marshaled as a VARIANT. A managed object assigned here is wrapped for
+        /// COM inside the VARIANT, and assigning null sends an empty VARIANT. The getter returns
+        /// whatever the component holds, which may be a COM wrapper, so cast with care.
+        /// </summary>
+        [DispId(-2147412080)]
+        object onload
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.Struct), In]
+            [DispId(-2147412080)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147412080)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// onerror and onabort use the same VARIANT slot pattern as onload, each under its own
+        /// DispId.
+        /// </summary>
+        [DispId(-2147412083)]
+        object onerror
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Struct), In]
+            [TypeLibFunc((short)20)]
+            [DispId(-2147412083)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [DispId(-2147412083)]
+            get;
+        }
+
+        [DispId(-2147412084)]
+        object onabort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.Struct), In]
+            [DispId(-2147412084)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147412084)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// Read-write BSTR text. nameProp is a separate read-only member with its own
+        /// DispId.
+        /// </summary>
+        [DispId(-2147418112)]
+        string name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc((short)20)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [DispId(-2147418112)]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147418112)]
+            [TypeLibFunc((short)20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
         /// width and height have no TypeLibFunc attribute, unlike most members here, but marshal
         /// the same way: a plain 32-bit integer in each direction, with a failed set raised as an
         /// exception.
@@ -438,11 +438,11 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147418107)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147418107)]
             [param: In]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147418107)]
+            get;
         }
 
         /// <summary>
@@ -454,11 +454,11 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147418106)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147418106)]
             [param: In]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147418106)]
+            get;
         }
 
         /// <summary>
@@ -471,13 +471,13 @@ namespace MSHTML
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [TypeLibFunc((short)20)]
             [DispId(1013)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [TypeLibFunc((short)20)]
             [DispId(1013)]
-            [param: MarshalAs(UnmanagedType.BStr), In]
-            set;
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
         }
     }
 }

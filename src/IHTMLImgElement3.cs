@@ -23,13 +23,13 @@ namespace MSHTML
         string longDesc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1151)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1151)]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1151)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
         }
 
         /// <summary>
@@ -41,38 +41,38 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1152)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1152)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1152)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
         }
 
         [DispId(1153)]
         string lowsrc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1153)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1153)]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1153)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
         }
 
         [DispId(1154)]
         string dynsrc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1154)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1154)]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1154)]
+            get;
         }
     }
 }

@@ -21,15 +21,15 @@ namespace MSHTML
         string type
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(-2147413095)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)20)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [TypeLibFunc((short)20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(-2147413095)]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(-2147413095)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc((short)20)]
+            get;
         }
 
         /// <summary>
@@ -40,14 +40,14 @@ namespace MSHTML
         int value
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1001)]
-            [TypeLibFunc((short)20)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
             [TypeLibFunc((short)20)]
             [DispId(1001)]
             set;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [DispId(1001)]
+            [TypeLibFunc((short)20)]
+            get;
         }
     }
 }

@@ -16,6 +16,6 @@ namespace MSHTML
         /// display-bindable.
         /// </summary>
         [DispId(0x3f9)]
-        string target { [DispId(0x3f9), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3f9), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string target { [DispId(0x3f9), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x3f9), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

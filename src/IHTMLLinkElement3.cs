@@ -16,12 +16,12 @@ namespace MSHTML
         /// display-bindable flags.
         /// </summary>
         [DispId(0x3fa)]
-        string charset { [DispId(0x3fa), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3fa), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string charset { [DispId(0x3fa), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x3fa), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// The get and set share one dispatch id, so late-bound callers reach both accessors by the
         /// same id.
         /// </summary>
         [DispId(0x3fb)]
-        string hreflang { [DispId(0x3fb), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3fb), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string hreflang { [DispId(0x3fb), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x3fb), TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

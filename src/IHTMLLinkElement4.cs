@@ -12,6 +12,6 @@ namespace MSHTML
     public interface IHTMLLinkElement4
     {
         [DispId(0x47e)]
-        string href { [DispId(0x47e)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x47e)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string href { [DispId(0x47e)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x47e)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -19,21 +19,21 @@ namespace MSHTML
     public interface IHTMLLocation
     {
         [DispId(0)]
-        string href { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string href { [DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(1)]
-        string protocol { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string protocol { [DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(2)]
-        string host { [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(2)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string host { [DispId(2)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(3)]
-        string hostname { [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(3)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string hostname { [DispId(3)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(4)]
-        string port { [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string port { [DispId(4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(5)]
-        string pathname { [DispId(5)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(5)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string pathname { [DispId(5)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(5)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(6)]
-        string search { [DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(6)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string search { [DispId(6)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(6)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(7)]
-        string hash { [DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(7)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string hash { [DispId(7)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(7)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// When the flag is omitted, the C# compiler passes the declared default of false.
         /// </summary>

@@ -12,7 +12,7 @@ namespace MSHTML
     public interface IHTMLMSCSSKeyframeRule
     {
         [DispId(0x3e9)]
-        string keyText { [DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3e9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string keyText { [DispId(0x3e9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// The style getter is flagged nonbrowsable and returns a rule-style interface pointer.
         /// </summary>

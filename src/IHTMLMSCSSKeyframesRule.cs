@@ -13,7 +13,7 @@ namespace MSHTML
     public interface IHTMLMSCSSKeyframesRule
     {
         [DispId(0x3e9)]
-        string name { [DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3e9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string name { [DispId(0x3e9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; [DispId(0x3e9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x3ea)]
         IHTMLStyleSheetRulesCollection cssRules { [DispId(0x3ea)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x3eb)]

@@ -15,8 +15,8 @@ namespace MSHTML
         /// Both flags use the bindable and display-bindable accessor flags.
         /// </summary>
         [DispId(0x485)]
-        bool msPlayToDisabled { [DispId(0x485), TypeLibFunc(20)] get; [DispId(0x485), TypeLibFunc(20)] [param: In] set; }
+        bool msPlayToDisabled { [DispId(0x485), TypeLibFunc(20)] [param: In] set; [DispId(0x485), TypeLibFunc(20)] get; }
         [DispId(0x486)]
-        bool msPlayToPrimary { [DispId(0x486), TypeLibFunc(20)] get; [DispId(0x486), TypeLibFunc(20)] [param: In] set; }
+        bool msPlayToPrimary { [DispId(0x486), TypeLibFunc(20)] [param: In] set; [DispId(0x486), TypeLibFunc(20)] get; }
     }
 }

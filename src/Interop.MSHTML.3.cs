@@ -144,70 +144,70 @@ namespace MSHTML
         /// TypeLibFuncFlags.
         /// </summary>
         [DispId(-2147412084)]
-        object onabort { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412084)] [TypeLibFunc(20)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412084)] [TypeLibFunc(20)] set; }
+        object onabort { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412084)] [TypeLibFunc(20)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412084)] [TypeLibFunc(20)] get; }
         /// <summary>
         /// TypeLibFunc(0x54) is FHidden (0x40) plus FDisplayBind (0x10) plus FBindable (0x4). It
         /// differs from the 20 on onabort only by the hidden flag, which affects type-library
         /// browsing but not calls made through this interface.
         /// </summary>
         [DispId(-2147411978)]
-        object oncanplay { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411978)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411978)] set; }
+        object oncanplay { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411978)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411978)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147411977)]
-        object oncanplaythrough { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411977)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411977)] set; }
+        object oncanplaythrough { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411977)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411977)] get; }
         [DispId(-2147412082)]
-        object onchange { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] [DispId(-2147412082)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412082)] [TypeLibFunc(20)] set; }
+        object onchange { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412082)] [TypeLibFunc(20)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] [DispId(-2147412082)] get; }
         [DispId(-2147411976)]
-        object ondurationchange { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411976)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411976)] [TypeLibFunc(0x54)] set; }
+        object ondurationchange { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411976)] [TypeLibFunc(0x54)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411976)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147411975)]
-        object onemptied { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411975)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411975)] [TypeLibFunc(0x54)] set; }
+        object onemptied { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411975)] [TypeLibFunc(0x54)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411975)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147411974)]
-        object onended { [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411974)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] get; [DispId(-2147411974)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; }
+        object onended { [DispId(-2147411974)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411974)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147412083)]
-        object onerror { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412083)] [TypeLibFunc(20)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412083)] set; }
+        object onerror { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412083)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412083)] [TypeLibFunc(20)] get; }
         [DispId(-2147411985)]
-        object oninput { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411985)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411985)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; }
+        object oninput { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411985)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411985)] [TypeLibFunc(0x54)] get; }
         /// <summary>
         /// onload's accessor attributes appear in a different order from those on its neighbours;
         /// attribute order has no effect, so this slot behaves exactly like the others.
         /// </summary>
         [DispId(-2147412080)]
-        object onload { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412080)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412080)] [param: In] [TypeLibFunc(20)] set; }
+        object onload { [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412080)] [param: In] [TypeLibFunc(20)] set; [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412080)] get; }
         [DispId(-2147411973)]
-        object onloadeddata { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411973)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411973)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onloadeddata { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411973)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411973)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147411972)]
-        object onloadedmetadata { [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411972)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(-2147411972)] [TypeLibFunc(0x54)] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onloadedmetadata { [param: In] [DispId(-2147411972)] [TypeLibFunc(0x54)] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411972)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411971)]
-        object onloadstart { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411971)] [TypeLibFunc(0x54)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411971)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onloadstart { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411971)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411971)] [TypeLibFunc(0x54)] get; }
         [DispId(-2147411970)]
-        object onpause { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411970)] get; [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411970)] [TypeLibFunc(0x54)] [param: In] set; }
+        object onpause { [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411970)] [TypeLibFunc(0x54)] [param: In] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411970)] get; }
         [DispId(-2147411969)]
-        object onplay { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411969)] get; [DispId(-2147411969)] [TypeLibFunc(0x54)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onplay { [DispId(-2147411969)] [TypeLibFunc(0x54)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411969)] get; }
         [DispId(-2147411968)]
-        object onplaying { [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411968)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(0x54)] [DispId(-2147411968)] [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [param: In] set; }
+        object onplaying { [TypeLibFunc(0x54)] [DispId(-2147411968)] [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [param: In] set; [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411968)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411967)]
-        object onprogress { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411967)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147411967)] [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [param: In] set; }
+        object onprogress { [DispId(-2147411967)] [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [param: In] set; [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411967)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [DispId(-2147411966)]
-        object onratechange { [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411966)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411966)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onratechange { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411966)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411966)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147412100)]
-        object onreset { [DispId(-2147412100)] [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [DispId(-2147412100)] set; }
+        object onreset { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [DispId(-2147412100)] set; [DispId(-2147412100)] [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411965)]
-        object onseeked { [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411965)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.Struct)] [param: In] [DispId(-2147411965)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; }
+        object onseeked { [param: MarshalAs(UnmanagedType.Struct)] [param: In] [DispId(-2147411965)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] set; [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411965)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411964)]
-        object onseeking { [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411964)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-2147411964)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        object onseeking { [DispId(-2147411964)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] set; [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [DispId(-2147411964)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147412102)]
-        object onselect { [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [DispId(-2147412102)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412102)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] set; }
+        object onselect { [param: In] [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412102)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(20)] set; [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [DispId(-2147412102)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411963)]
-        object onstalled { [DispId(-2147411963)] [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411963)] [TypeLibFunc(0x54)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] set; }
+        object onstalled { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411963)] [TypeLibFunc(0x54)] [param: In] [param: MarshalAs(UnmanagedType.Struct)] set; [DispId(-2147411963)] [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147412101)]
-        object onsubmit { [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412101)] get; [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412101)] [TypeLibFunc(20)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onsubmit { [param: MarshalAs(UnmanagedType.Struct)] [DispId(-2147412101)] [TypeLibFunc(20)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(20)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147412101)] get; }
         [DispId(-2147411962)]
-        object onsuspend { [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411962)] get; [param: In] [DispId(-2147411962)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        object onsuspend { [param: In] [DispId(-2147411962)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] set; [return: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411962)] get; }
         [DispId(-2147411961)]
-        object ontimeupdate { [TypeLibFunc(0x54)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411961)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(-2147411961)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] set; }
+        object ontimeupdate { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [DispId(-2147411961)] [param: MarshalAs(UnmanagedType.Struct)] [TypeLibFunc(0x54)] set; [TypeLibFunc(0x54)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411961)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411960)]
-        object onvolumechange { [TypeLibFunc(0x54)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411960)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411960)] [param: In] set; }
+        object onvolumechange { [param: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(0x54)] [DispId(-2147411960)] [param: In] set; [TypeLibFunc(0x54)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(-2147411960)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-2147411959)]
-        object onwaiting { [DispId(-2147411959)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc(0x54)] [param: MarshalAs(UnmanagedType.Struct)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411959)] set; }
+        object onwaiting { [TypeLibFunc(0x54)] [param: MarshalAs(UnmanagedType.Struct)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-2147411959)] set; [DispId(-2147411959)] [TypeLibFunc(0x54)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
 
         /// <summary>
         /// As the last declared member, hasAttributes takes the final vtable slot of this

@@ -45,7 +45,7 @@ namespace MSHTML
             /// reaches both accessors through a single id.
             /// </summary>
             [DispId(1001)]
-            string title { [DispId(1001)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1001)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string title { [DispId(1001)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(1001)][return: MarshalAs(UnmanagedType.BStr)] get; }
             /// <summary>
             /// The sheet comes back as an interface pointer wrapped in a runtime callable wrapper;
             /// it is read-only here.
@@ -59,7 +59,7 @@ namespace MSHTML
             /// lookup must use that exact value.
             /// </summary>
             [DispId(-2147418036)]
-            bool disabled { [DispId(-2147418036)] get; [DispId(-2147418036)][param: In] set; }
+            bool disabled { [DispId(-2147418036)][param: In] set; [DispId(-2147418036)] get; }
             [DispId(1004)]
             bool readOnly { [DispId(1004)] get; }
             /// <summary>
@@ -69,7 +69,7 @@ namespace MSHTML
             [DispId(1005)]
             IHTMLStyleSheetsCollection imports { [DispId(1005)][return: MarshalAs(UnmanagedType.Interface)] get; }
             [DispId(1006)]
-            string href { [DispId(1006)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1006)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string href { [DispId(1006)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(1006)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(1007)]
             string type { [DispId(1007)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(1008)]
@@ -95,13 +95,13 @@ namespace MSHTML
             [DispId(1012)]
             void removeRule([In] int lIndex);
             [DispId(1013)]
-            string media { [DispId(1013)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1013)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string media { [DispId(1013)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(1013)][return: MarshalAs(UnmanagedType.BStr)] get; }
             /// <summary>
             /// cssText can be both read and written, which makes it a way to replace a sheet's text
             /// in one call instead of through addRule and removeRule.
             /// </summary>
             [DispId(1014)]
-            string cssText { [DispId(1014)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1014)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string cssText { [DispId(1014)] [param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(1014)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(1015)]
             IHTMLStyleSheetRulesCollection rules { [DispId(1015)][return: MarshalAs(UnmanagedType.Interface)] get; }
         }
@@ -135,7 +135,7 @@ namespace MSHTML
             /// is cast to decides which engine member is called.
             /// </summary>
             [DispId(1150)]
-            string href { [DispId(1150)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1150)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string href { [DispId(1150)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(1150)][return: MarshalAs(UnmanagedType.BStr)] get; }
             /// <summary>
             /// isAlternate and the following isPrefAlternate have getters only, so callers cannot
             /// set these flags.
@@ -156,45 +156,45 @@ namespace MSHTML
             /// directions.
             /// </summary>
             [DispId(-2147412894)]
-            string content { [DispId(-2147412894)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412894)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string content { [DispId(-2147412894)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412894)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412893)]
-            string captionSide { [DispId(-2147412893)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412893)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string captionSide { [DispId(-2147412893)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412893)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412892)]
-            string counterIncrement { [DispId(-2147412892)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412892)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string counterIncrement { [DispId(-2147412892)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412892)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412891)]
-            string counterReset { [DispId(-2147412891)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412891)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string counterReset { [DispId(-2147412891)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412891)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412890)]
-            string outline { [DispId(-2147412890)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412890)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string outline { [DispId(-2147412890)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412890)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             /// <summary>
             /// UnmanagedType.Struct on an object marshals it as a VARIANT. The setter's VARIANT
             /// type follows the runtime type of the value passed, and the getter's result must be
             /// checked or converted by the caller.
             /// </summary>
             [DispId(-2147412889)]
-            object outlineWidth { [DispId(-2147412889)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147412889)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
+            object outlineWidth { [DispId(-2147412889)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; [DispId(-2147412889)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; }
             [DispId(-2147412888)]
-            string outlineStyle { [DispId(-2147412888)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412888)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string outlineStyle { [DispId(-2147412888)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412888)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412887)]
-            object outlineColor { [DispId(-2147412887)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147412887)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
+            object outlineColor { [DispId(-2147412887)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; [DispId(-2147412887)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; }
             [DispId(-2147412886)]
-            string boxSizing { [DispId(-2147412886)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412886)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string boxSizing { [DispId(-2147412886)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412886)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412885)]
-            string borderSpacing { [DispId(-2147412885)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412885)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string borderSpacing { [DispId(-2147412885)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412885)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             /// <summary>
             /// orphans and widows are VARIANT-typed like outlineWidth and outlineColor, unlike the
             /// string-typed properties around them.
             /// </summary>
             [DispId(-2147412884)]
-            object orphans { [DispId(-2147412884)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147412884)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
+            object orphans { [DispId(-2147412884)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; [DispId(-2147412884)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; }
             [DispId(-2147412883)]
-            object widows { [DispId(-2147412883)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; [DispId(-2147412883)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; }
+            object widows { [DispId(-2147412883)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.Struct)] set; [DispId(-2147412883)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.Struct)] get; }
             [DispId(-2147412882)]
-            string pageBreakInside { [DispId(-2147412882)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412882)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string pageBreakInside { [DispId(-2147412882)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412882)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412862)]
-            string emptyCells { [DispId(-2147412862)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412862)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string emptyCells { [DispId(-2147412862)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412862)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412861)]
-            string msBlockProgression { [DispId(-2147412861)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412861)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string msBlockProgression { [DispId(-2147412861)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412861)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
             [DispId(-2147412860)]
-            string quotes { [DispId(-2147412860)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-2147412860)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+            string quotes { [DispId(-2147412860)][TypeLibFunc(20)][param: In][param: MarshalAs(UnmanagedType.BStr)] set; [DispId(-2147412860)][TypeLibFunc(20)][return: MarshalAs(UnmanagedType.BStr)] get; }
         }
 }

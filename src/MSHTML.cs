@@ -152,16 +152,16 @@ namespace MSHTML
         {
             [DispId(-2147417037)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-
-            get;
-
-            [DispId(-2147417037)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Struct)]
 
             set;
+
+            [DispId(-2147417037)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+
+            get;
         }
 
         [DispId(-2147417036)]
@@ -243,11 +243,11 @@ namespace MSHTML
         object prefix
         {
             [DispId(-2147416992), MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [DispId(-2147416992), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Struct)]
             set;
+            [DispId(-2147416992), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
         }
 
         [DispId(-2147416994)]
@@ -275,11 +275,11 @@ namespace MSHTML
         object textContent
         {
             [DispId(-2147416985), MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [DispId(-2147416985), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.Struct)]
             set;
+            [DispId(-2147416985), MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
         }
 
         /// <summary>
@@ -530,13 +530,13 @@ namespace MSHTML
         {
             [DispId(1000)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1000)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
+            [DispId(1000)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
         }
 
         [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)]
