@@ -12,7 +12,7 @@
 namespace MSHTML
 {
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0010)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLAnchorEvents_SinkHelper : HTMLAnchorEvents
     {
         /// <summary>

@@ -9,10 +9,10 @@ namespace MSHTML
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 is InterfaceIsIDispatch, so calls go through IDispatch by DispId;
+    /// InterfaceIsIDispatch makes calls go through IDispatch by DispId;
     /// TypeLibType 0x1010 is FHidden with FDispatchable, and the Guid must match the COM interface.
     /// </summary>
-    [TypeLibType((short) 0x1010), Guid("3051075E-98B5-11CF-BB82-00AA00BDCE0B"), ComImport, InterfaceType((short) 2)]
+    [TypeLibType(0x1010), Guid("3051075E-98B5-11CF-BB82-00AA00BDCE0B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLElementEvents4
     {
         /// <summary>

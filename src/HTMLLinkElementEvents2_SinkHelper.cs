@@ -16,7 +16,7 @@ namespace MSHTML
     // sink interface MSHTML.HTMLLinkElementEvents2.  Each event is
     // routed to its delegate, if one is set.
     //====================================================================
-    [ClassInterface(ClassInterfaceType.None),TypeLibType((short)0x0010)]
+    [ClassInterface(ClassInterfaceType.None),TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLLinkElementEvents2_SinkHelper: MSHTML.HTMLLinkElementEvents2
     {
         #region Event dispatching routines

@@ -9,7 +9,7 @@
  */
 namespace MSHTML
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0010)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class HTMLScriptEvents_SinkHelper
     {

@@ -8,11 +8,11 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1040), Guid("30510822-98B5-11CF-BB82-00AA00BDCE0B")]
+    [TypeLibType(0x1040), Guid("30510822-98B5-11CF-BB82-00AA00BDCE0B")]
     [ComImport]
     public interface IHTMLBodyElement5
     {
         [DispId(-2147411920)]
-        object onpopstate { [DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 20)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc((short) 20), DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        object onpopstate { [DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(20)] [param: In, MarshalAs(UnmanagedType.Struct)] set; [TypeLibFunc(20), DispId(-2147411920), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
     }
 }

@@ -8,7 +8,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("305106EE-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) 0x1040)]
+    [Guid("305106EE-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(0x1040)]
     [ComImport]
     public interface IHTMLCSSNamespaceRule
     {

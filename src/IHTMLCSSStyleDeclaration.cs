@@ -14,7 +14,7 @@ namespace MSHTML
     /// DefaultMember points late-bound callers at item, which carries DispId 0, the COM
     /// default-value member, so a late-bound numeric index on the object reaches item.
     /// </summary>
-    [DefaultMember("item"), Guid("30510740-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) 0x1040)]
+    [DefaultMember("item"), Guid("30510740-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(0x1040)]
     [ComImport]
     public interface IHTMLCSSStyleDeclaration
     {

@@ -12,7 +12,7 @@ namespace MSHTML
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("305104B8-98B5-11CF-BB82-00AA00BDCE0B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IHTMLDocument7
     {
         
@@ -96,7 +96,7 @@ namespace MSHTML
             // The In and Struct marshaling sends the new value as a by-value VARIANT. A null value
             // goes out as an empty VARIANT, and nothing is written back to the managed argument.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -105,7 +105,7 @@ namespace MSHTML
             // empty VARIANT becomes null, a BSTR becomes string and a dispatch pointer becomes a
             // COM wrapper object. Callers must type-check the result.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411991)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -186,7 +186,7 @@ namespace MSHTML
             // object is converted to a VARIANT according to its runtime type before the native
             // setter runs.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411982)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -194,7 +194,7 @@ namespace MSHTML
             // The getter returns whatever VARIANT the native property holds, converted to object.
             // No static type is promised beyond object.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411982)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -301,15 +301,15 @@ namespace MSHTML
         object onabort
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
-            // Every handler accessor in this block carries the same raw TypeLibFunc short, 20, on
+            // Every handler accessor in this block carries the same TypeLibFunc value, 20, on
             // both getter and setter. Keep it uniform when copying a block.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412084)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -324,7 +324,7 @@ namespace MSHTML
         object onblur
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -332,7 +332,7 @@ namespace MSHTML
             // The getter yields null when the native property holds an empty VARIANT, so null here
             // means no handler value is stored.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412097)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -347,13 +347,13 @@ namespace MSHTML
         object oncanplay
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411978)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411978)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -368,13 +368,13 @@ namespace MSHTML
         object oncanplaythrough
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411977)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411977)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -388,13 +388,13 @@ namespace MSHTML
         object onchange
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412082)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412082)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -410,7 +410,7 @@ namespace MSHTML
         object ondrag
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -418,7 +418,7 @@ namespace MSHTML
             // These drag getters, like the others, return object. Test the result with is or as
             // before treating it as a COM object or as a string.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412063)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -432,13 +432,13 @@ namespace MSHTML
         object ondragend
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412062)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412062)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -453,13 +453,13 @@ namespace MSHTML
         object ondragenter
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412061)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412061)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -473,13 +473,13 @@ namespace MSHTML
         object ondragleave
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412059)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412059)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -494,7 +494,7 @@ namespace MSHTML
         object ondragover
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -502,7 +502,7 @@ namespace MSHTML
             // Reading this property back converts that VARIANT to the corresponding boxed .NET
             // type, so the caller gets a boxed value rather than a wrapper.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412060)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -516,13 +516,13 @@ namespace MSHTML
         object ondrop
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412058)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412058)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -536,13 +536,13 @@ namespace MSHTML
         object ondurationchange
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411976)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411976)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -556,13 +556,13 @@ namespace MSHTML
         object onemptied
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411975)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411975)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -576,13 +576,13 @@ namespace MSHTML
         object onended
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411974)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411974)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -596,13 +596,13 @@ namespace MSHTML
         object onerror
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412083)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412083)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -616,13 +616,13 @@ namespace MSHTML
         object onfocus
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412098)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412098)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -637,13 +637,13 @@ namespace MSHTML
         object oninput
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411985)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411985)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -657,7 +657,7 @@ namespace MSHTML
         object onload
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412080)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -666,7 +666,7 @@ namespace MSHTML
             // A stored function or dispatch object comes back as a COM wrapper, not as its
             // original managed type.
             [System.Runtime.InteropServices.DispIdAttribute(-2147412080)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -680,13 +680,13 @@ namespace MSHTML
         object onloadeddata
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411973)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411973)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -700,13 +700,13 @@ namespace MSHTML
         object onloadedmetadata
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411972)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411972)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -719,13 +719,13 @@ namespace MSHTML
         object onloadstart
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411971)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411971)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -738,13 +738,13 @@ namespace MSHTML
         object onpause
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411970)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411970)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -757,13 +757,13 @@ namespace MSHTML
         object onplay
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411969)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411969)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -777,13 +777,13 @@ namespace MSHTML
         object onplaying
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411968)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411968)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -796,13 +796,13 @@ namespace MSHTML
         object onprogress
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411967)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411967)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -816,13 +816,13 @@ namespace MSHTML
         object onratechange
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411966)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411966)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -836,13 +836,13 @@ namespace MSHTML
         object onreset
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412100)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412100)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -856,13 +856,13 @@ namespace MSHTML
         object onscroll
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412081)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412081)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -875,13 +875,13 @@ namespace MSHTML
         object onseeked
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411965)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411965)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -894,13 +894,13 @@ namespace MSHTML
         object onseeking
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411964)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411964)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -914,13 +914,13 @@ namespace MSHTML
         object onselect
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412102)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412102)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -933,13 +933,13 @@ namespace MSHTML
         object onstalled
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411963)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411963)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -953,13 +953,13 @@ namespace MSHTML
         object onsubmit
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147412101)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147412101)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -972,13 +972,13 @@ namespace MSHTML
         object onsuspend
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411962)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411962)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -991,13 +991,13 @@ namespace MSHTML
         object ontimeupdate
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411961)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411961)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -1010,13 +1010,13 @@ namespace MSHTML
         object onvolumechange
         {
             [System.Runtime.InteropServices.DispIdAttribute(-2147411960)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411960)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
@@ -1033,13 +1033,13 @@ namespace MSHTML
             // The getter after this setter is the final entry of the handler block. The next vtable
             // slot, 105, belongs to normalize.
             [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
             [System.Runtime.InteropServices.DispIdAttribute(-2147411959)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(20)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;

@@ -16,12 +16,12 @@ namespace MSHTML
     /// <summary>
     /// ComImport with this Guid makes a cast from a COM object to this interface run QueryInterface
     /// for that IID, and the cast fails if the object does not implement it. FDual | FDispatchable
-    /// marks the interface as callable both through the vtable and through IDispatch. The flags are
-    /// cast to short because the attribute constructor takes a short. With no InterfaceType
-    /// attribute the runtime treats the interface as dual, so member slots start after those of
-    /// IUnknown and IDispatch; reordering, adding or removing members shifts every later slot.
+    /// marks the interface as callable both through the vtable and through IDispatch. With no
+    /// InterfaceType attribute the runtime treats the interface as dual, so member slots start
+    /// after those of IUnknown and IDispatch; reordering, adding or removing members shifts every
+    /// later slot.
     /// </summary>
-    [ComImport, Guid("305106F8-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [ComImport, Guid("305106F8-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHTMLElement6
     {
         /// <summary>

@@ -32,13 +32,13 @@ namespace MSHTML
         bool isMap
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(2002)]
             [param: In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2002)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -52,12 +52,12 @@ namespace MSHTML
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2008)]
             [param: MarshalAs(UnmanagedType.BStr), In]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2008)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -152,12 +152,12 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1004)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.Struct), In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1004)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
@@ -170,13 +170,13 @@ namespace MSHTML
         int vspace
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1005)]
             [param: In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1005)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -188,12 +188,12 @@ namespace MSHTML
         int hspace
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1006)]
             [param: In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1006)]
             get;
         }
@@ -208,7 +208,7 @@ namespace MSHTML
             // The In attribute makes the value flow one way, to the element; nothing is copied
             // back into the caller's variable after the call.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1002)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
@@ -217,7 +217,7 @@ namespace MSHTML
             // surfaces as an exception, not as a return value.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1002)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -231,12 +231,12 @@ namespace MSHTML
         string src
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1003)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1003)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
@@ -251,13 +251,13 @@ namespace MSHTML
         string lowsrc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1007)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1007)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -266,13 +266,13 @@ namespace MSHTML
         string vrml
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1008)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1008)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -281,13 +281,13 @@ namespace MSHTML
         string dynsrc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1009)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1009)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -327,12 +327,12 @@ namespace MSHTML
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.Struct), In]
             [DispId(1011)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1011)]
             [return: MarshalAs(UnmanagedType.Struct)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -344,12 +344,12 @@ namespace MSHTML
         string align
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(-2147418039)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             [DispId(-2147418039)]
             get;
@@ -364,13 +364,13 @@ namespace MSHTML
         object onload
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.Struct), In]
             [DispId(-2147412080)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147412080)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
@@ -384,11 +384,11 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: MarshalAs(UnmanagedType.Struct), In]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(-2147412083)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.Struct)]
             [DispId(-2147412083)]
             get;
@@ -398,13 +398,13 @@ namespace MSHTML
         object onabort
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.Struct), In]
             [DispId(-2147412084)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147412084)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
         }
@@ -417,13 +417,13 @@ namespace MSHTML
         string name
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(-2147418112)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147418112)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -469,12 +469,12 @@ namespace MSHTML
         string start
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1013)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1013)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;

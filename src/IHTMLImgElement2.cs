@@ -18,13 +18,13 @@ namespace MSHTML
         string longDesc
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(2019)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(2019)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }

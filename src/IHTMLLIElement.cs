@@ -21,14 +21,14 @@ namespace MSHTML
         string type
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(-2147413095)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147413095)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -41,12 +41,12 @@ namespace MSHTML
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(1001)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1001)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
     }

@@ -22,14 +22,14 @@ namespace MSHTML
         string htmlFor
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             [DispId(1000)]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1000)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
 
@@ -41,14 +41,14 @@ namespace MSHTML
         string accessKey
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             [DispId(-2147416107)]
             [param: MarshalAs(UnmanagedType.BStr), In]
             set;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(-2147416107)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc((short)20)]
+            [TypeLibFunc(20)]
             get;
         }
     }

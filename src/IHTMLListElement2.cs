@@ -12,6 +12,6 @@ namespace MSHTML
     public interface IHTMLListElement2
     {
         [DispId(0x3e9)]
-        bool compact { [DispId(0x3e9), TypeLibFunc(4)] [param: In] set; [DispId(0x3e9), TypeLibFunc(4)] get; }
+        bool compact { [DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; [DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; }
     }
 }

@@ -17,6 +17,6 @@ namespace MSHTML
         /// The style getter is flagged nonbrowsable and returns a rule-style interface pointer.
         /// </summary>
         [DispId(0x3ea)]
-        IHTMLRuleStyle style { [DispId(0x3ea), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        IHTMLRuleStyle style { [DispId(0x3ea), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -11,7 +11,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3050F2B3-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("3050F2B3-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface HTMLButtonElementEvents
     {
         [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -337,7 +337,7 @@ namespace MSHTML
         public int m_dwCookie;
     }
 
-    [ComEventInterface(typeof(HTMLButtonElementEvents), typeof(HTMLButtonElementEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(HTMLButtonElementEvents), typeof(HTMLButtonElementEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface HTMLButtonElementEvents_Event
     {
         event HTMLButtonElementEvents_onhelpEventHandler onhelp;

@@ -11,7 +11,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3050F7FF-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("3050F7FF-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface HTMLFrameSiteEvents2
     {
         [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -337,7 +337,7 @@ namespace MSHTML
         public int m_dwCookie;
     }
 
-    [ComEventInterface(typeof(HTMLFrameSiteEvents2), typeof(HTMLFrameSiteEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(HTMLFrameSiteEvents2), typeof(HTMLFrameSiteEvents2_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface HTMLFrameSiteEvents2_Event
     {
         event HTMLFrameSiteEvents2_onhelpEventHandler onhelp;

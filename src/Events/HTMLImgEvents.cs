@@ -11,7 +11,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3050F25B-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("3050F25B-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface HTMLImgEvents
     {
         [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -352,7 +352,7 @@ namespace MSHTML
         public int m_dwCookie;
     }
 
-    [ComEventInterface(typeof(HTMLImgEvents), typeof(HTMLImgEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(HTMLImgEvents), typeof(HTMLImgEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface HTMLImgEvents_Event
     {
         event HTMLImgEvents_onhelpEventHandler onhelp;

@@ -11,7 +11,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3050F329-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("3050F329-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface HTMLLabelEvents
     {
         [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -221,7 +221,7 @@ namespace MSHTML
         public int m_dwCookie;
     }
 
-    [ComEventInterface(typeof(HTMLLabelEvents), typeof(HTMLLabelEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(HTMLLabelEvents), typeof(HTMLLabelEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface HTMLLabelEvents_Event
     {
         event HTMLLabelEvents_onhelpEventHandler onhelp;

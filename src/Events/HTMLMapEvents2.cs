@@ -11,7 +11,7 @@ namespace MSHTML
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3050F61E-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("3050F61E-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
     public interface HTMLMapEvents2
     {
         [DispId(-2147418102), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -332,7 +332,7 @@ namespace MSHTML
         public int m_dwCookie;
     }
 
-    [ComEventInterface(typeof(HTMLMapEvents2), typeof(HTMLMapEvents2_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(HTMLMapEvents2), typeof(HTMLMapEvents2_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface HTMLMapEvents2_Event
     {
         event HTMLMapEvents2_onhelpEventHandler onhelp;
