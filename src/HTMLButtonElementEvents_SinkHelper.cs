@@ -89,19 +89,16 @@ namespace MSHTML {
         }
     
         /// <summary>
-        /// The result starts as false and only the handler's return value replaces it. With no
-        /// handler the method returns false, and with a handler that returns true it returns true;
-        /// nothing else in the method alters the value.
+        /// With no handler the method returns false, and with a handler that returns true it
+        /// returns true; nothing else in the method alters the value.
         /// </summary>
         public bool onhelp() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onhelpDelegate != null)) {
                 // If several handlers are combined into this one delegate, they all run in order,
                 // but only the last one's return value reaches the caller.
-                __MIDL_ret = this.m_onhelpDelegate();
+                return this.m_onhelpDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -110,30 +107,24 @@ namespace MSHTML {
         /// call and never cached.
         /// </summary>
         public bool onclick() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onclickDelegate != null)) {
-                __MIDL_ret = this.m_onclickDelegate();
+                return this.m_onclickDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool ondblclick() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondblclickDelegate != null)) {
-                __MIDL_ret = this.m_ondblclickDelegate();
+                return this.m_ondblclickDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool onkeypress() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onkeypressDelegate != null)) {
-                __MIDL_ret = this.m_onkeypressDelegate();
+                return this.m_onkeypressDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -200,12 +191,10 @@ namespace MSHTML {
         /// is returned unchanged.
         /// </summary>
         public bool onselectstart() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onselectstartDelegate != null)) {
-                __MIDL_ret = this.m_onselectstartDelegate();
+                return this.m_onselectstartDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void onfilterchange() {
@@ -221,12 +210,10 @@ namespace MSHTML {
         /// return nothing.
         /// </summary>
         public bool ondragstart() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondragstartDelegate != null)) {
-                __MIDL_ret = this.m_ondragstartDelegate();
+                return this.m_ondragstartDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -234,12 +221,10 @@ namespace MSHTML {
         /// while onafterupdate returns nothing.
         /// </summary>
         public bool onbeforeupdate() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforeupdateDelegate != null)) {
-                __MIDL_ret = this.m_onbeforeupdateDelegate();
+                return this.m_onbeforeupdateDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void onafterupdate() {
@@ -250,24 +235,20 @@ namespace MSHTML {
         }
             
         public bool onerrorupdate() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onerrorupdateDelegate != null)) {
-                __MIDL_ret = this.m_onerrorupdateDelegate();
+                return this.m_onerrorupdateDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
         /// Row exit returns the handler's answer, while onrowenter just below is void.
         /// </summary>
         public bool onrowexit() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onrowexitDelegate != null)) {
-                __MIDL_ret = this.m_onrowexitDelegate();
+                return this.m_onrowexitDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void onrowenter() {
@@ -357,12 +338,10 @@ namespace MSHTML {
         /// handler is set.
         /// </summary>
         public bool ondrag() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondragDelegate != null)) {
-                __MIDL_ret = this.m_ondragDelegate();
+                return this.m_ondragDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void ondragend() {
@@ -373,21 +352,17 @@ namespace MSHTML {
         }
             
         public bool ondragenter() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondragenterDelegate != null)) {
-                __MIDL_ret = this.m_ondragenterDelegate();
+                return this.m_ondragenterDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool ondragover() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondragoverDelegate != null)) {
-                __MIDL_ret = this.m_ondragoverDelegate();
+                return this.m_ondragoverDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void ondragleave() {
@@ -398,12 +373,10 @@ namespace MSHTML {
         }
             
         public bool ondrop() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_ondropDelegate != null)) {
-                __MIDL_ret = this.m_ondropDelegate();
+                return this.m_ondropDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -412,57 +385,45 @@ namespace MSHTML {
         /// that method still returns false while its own field is null.
         /// </summary>
         public bool onbeforecut() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforecutDelegate != null)) {
-                __MIDL_ret = this.m_onbeforecutDelegate();
+                return this.m_onbeforecutDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool oncut() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_oncutDelegate != null)) {
-                __MIDL_ret = this.m_oncutDelegate();
+                return this.m_oncutDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool onbeforecopy() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforecopyDelegate != null)) {
-                __MIDL_ret = this.m_onbeforecopyDelegate();
+                return this.m_onbeforecopyDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool oncopy() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_oncopyDelegate != null)) {
-                __MIDL_ret = this.m_oncopyDelegate();
+                return this.m_oncopyDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool onbeforepaste() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforepasteDelegate != null)) {
-                __MIDL_ret = this.m_onbeforepasteDelegate();
+                return this.m_onbeforepasteDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public bool onpaste() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onpasteDelegate != null)) {
-                __MIDL_ret = this.m_onpasteDelegate();
+                return this.m_onpasteDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -470,12 +431,10 @@ namespace MSHTML {
         /// unchanged.
         /// </summary>
         public bool oncontextmenu() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_oncontextmenuDelegate != null)) {
-                __MIDL_ret = this.m_oncontextmenuDelegate();
+                return this.m_oncontextmenuDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -540,12 +499,10 @@ namespace MSHTML {
         /// down return nothing.
         /// </summary>
         public bool onbeforedeactivate() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforedeactivateDelegate != null)) {
-                __MIDL_ret = this.m_onbeforedeactivateDelegate();
+                return this.m_onbeforedeactivateDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -553,12 +510,10 @@ namespace MSHTML {
         /// handlers or none.
         /// </summary>
         public bool onbeforeactivate() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onbeforeactivateDelegate != null)) {
-                __MIDL_ret = this.m_onbeforeactivateDelegate();
+                return this.m_onbeforeactivateDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -577,12 +532,10 @@ namespace MSHTML {
         /// returns whatever that handler returns.
         /// </summary>
         public bool oncontrolselect() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_oncontrolselectDelegate != null)) {
-                __MIDL_ret = this.m_oncontrolselectDelegate();
+                return this.m_oncontrolselectDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>
@@ -590,12 +543,10 @@ namespace MSHTML {
         /// with no handler. The caller cannot tell these two cases apart from the result.
         /// </summary>
         public bool onmovestart() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onmovestartDelegate != null)) {
-                __MIDL_ret = this.m_onmovestartDelegate();
+                return this.m_onmovestartDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void onmoveend() {
@@ -610,12 +561,10 @@ namespace MSHTML {
         /// onresizeend below is void.
         /// </summary>
         public bool onresizestart() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onresizestartDelegate != null)) {
-                __MIDL_ret = this.m_onresizestartDelegate();
+                return this.m_onresizestartDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         public void onresizeend() {
@@ -647,12 +596,10 @@ namespace MSHTML {
         /// The only method named onmouse that returns a value; every other onmouse method is void.
         /// </summary>
         public bool onmousewheel() {
-            bool __MIDL_ret = false;
-            
             if ((this.m_onmousewheelDelegate != null)) {
-                __MIDL_ret = this.m_onmousewheelDelegate();
+                return this.m_onmousewheelDelegate();
             }
-            return __MIDL_ret;
+            return false;
         }
             
         /// <summary>

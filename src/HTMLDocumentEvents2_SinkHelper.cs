@@ -24,47 +24,44 @@ namespace MSHTML
             // same reference; reading the field twice could find it non-null, then call it after
             // another thread set it to null, and throw NullReferenceException.
             global::MSHTML.HTMLDocumentEvents2_onhelpEventHandler handler;
-            // default for bool is false, the value returned whenever no handler is stored.
-            bool res = default;
             handler = m_onhelpDelegate;
             if ((handler != null))
             {
                 // An exception thrown by the handler is not caught here, so it leaves this method
                 // and reaches the caller instead of any return value.
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            // false is the value returned whenever no handler is stored.
+            return false;
         }
         
         /// <summary>
         /// Example: with a handler that returns true this returns true; with m_onclickDelegate
-        /// null, res keeps its false default and false is returned.
+        /// null, false is returned.
         /// </summary>
         public bool onclick(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onclickEventHandler handler;
-            bool res = default;
             handler = m_onclickDelegate;
             if ((handler != null))
             {
                 // If several handlers were combined into one multicast delegate, each runs in
-                // order but only the last one's result lands in res; handlers returning true then
+                // order but only the last one's result is returned; handlers returning true then
                 // false give false.
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         public bool ondblclick(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_ondblclickEventHandler handler;
-            bool res = default;
             handler = m_ondblclickDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -100,13 +97,12 @@ namespace MSHTML
         public bool onkeypress(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onkeypressEventHandler handler;
-            bool res = default;
             handler = m_onkeypressDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -184,13 +180,12 @@ namespace MSHTML
         public bool onbeforeupdate(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onbeforeupdateEventHandler handler;
-            bool res = default;
             handler = m_onbeforeupdateDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         public void onafterupdate(IHTMLEventObj a)
@@ -209,13 +204,12 @@ namespace MSHTML
         public bool onrowexit(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onrowexitEventHandler handler;
-            bool res = default;
             handler = m_onrowexitDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         public void onrowenter(IHTMLEventObj a)
@@ -235,13 +229,12 @@ namespace MSHTML
         public bool ondragstart(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_ondragstartEventHandler handler;
-            bool res = default;
             handler = m_ondragstartDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -250,25 +243,23 @@ namespace MSHTML
         public bool onselectstart(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onselectstartEventHandler handler;
-            bool res = default;
             handler = m_onselectstartDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         public bool onerrorupdate(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onerrorupdateEventHandler handler;
-            bool res = default;
             handler = m_onerrorupdateDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -278,25 +269,23 @@ namespace MSHTML
         public bool oncontextmenu(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_oncontextmenuEventHandler handler;
-            bool res = default;
             handler = m_oncontextmenuDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         public bool onstop(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onstopEventHandler handler;
-            bool res = default;
             handler = m_onstopDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -413,13 +402,12 @@ namespace MSHTML
         public bool oncontrolselect(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_oncontrolselectEventHandler handler;
-            bool res = default;
             handler = m_oncontrolselectDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -429,13 +417,12 @@ namespace MSHTML
         public bool onmousewheel(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onmousewheelEventHandler handler;
-            bool res = default;
             handler = m_onmousewheelDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -492,13 +479,12 @@ namespace MSHTML
         public bool onbeforeactivate(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onbeforeactivateEventHandler handler;
-            bool res = default;
             handler = m_onbeforeactivateDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>
@@ -508,13 +494,12 @@ namespace MSHTML
         public bool onbeforedeactivate(IHTMLEventObj a)
         {
             global::MSHTML.HTMLDocumentEvents2_onbeforedeactivateEventHandler handler;
-            bool res = default;
             handler = m_onbeforedeactivateDelegate;
             if ((handler != null))
             {
-                res = handler(a);
+                return handler(a);
             }
-            return res;
+            return false;
         }
         
         /// <summary>

@@ -24,21 +24,16 @@ namespace MSHTML
         /// </summary>
         public bool onhelp(IHTMLEventObj a)
         {
-            // Default answer for the no-handler case; it stays false unless a delegate is set and
-            // returns true.
-            bool bResult = false;
             // The null check keeps an unset field from throwing a NullReferenceException back into
             // the caller.
             if (m_onhelpDelegate != null)
             {
-                // The delegate gets the same event object, unchanged, and its return value
-                // replaces the default. Example: a handler returning true makes this method return
-                // true.
-                bResult = m_onhelpDelegate(a);
+                // The delegate gets the same event object, unchanged, and its return value is the
+                // answer. Example: a handler returning true makes this method return true.
+                return m_onhelpDelegate(a);
             }
-            // A single return point covers both paths: false with no delegate, the delegate's
-            // answer with one.
-            return bResult;
+            // False with no delegate.
+            return false;
         }
 
         /// <summary>
@@ -47,12 +42,11 @@ namespace MSHTML
         /// </summary>
         public bool onclick(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onclickDelegate != null)
             {
-                bResult = m_onclickDelegate(a);
+                return m_onclickDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -60,12 +54,11 @@ namespace MSHTML
         /// </summary>
         public bool ondblclick(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondblclickDelegate != null)
             {
-                bResult = m_ondblclickDelegate(a);
+                return m_ondblclickDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -74,12 +67,11 @@ namespace MSHTML
         /// </summary>
         public bool onkeypress(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onkeypressDelegate != null)
             {
-                bResult = m_onkeypressDelegate(a);
+                return m_onkeypressDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -160,12 +152,11 @@ namespace MSHTML
         /// </summary>
         public bool onselectstart(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onselectstartDelegate != null)
             {
-                bResult = m_onselectstartDelegate(a);
+                return m_onselectstartDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -185,12 +176,11 @@ namespace MSHTML
         /// </summary>
         public bool ondragstart(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondragstartDelegate != null)
             {
-                bResult = m_ondragstartDelegate(a);
+                return m_ondragstartDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -199,12 +189,11 @@ namespace MSHTML
         /// </summary>
         public bool onbeforeupdate(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforeupdateDelegate != null)
             {
-                bResult = m_onbeforeupdateDelegate(a);
+                return m_onbeforeupdateDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void onafterupdate(IHTMLEventObj a)
@@ -220,12 +209,11 @@ namespace MSHTML
         /// </summary>
         public bool onerrorupdate(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onerrorupdateDelegate != null)
             {
-                bResult = m_onerrorupdateDelegate(a);
+                return m_onerrorupdateDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -234,12 +222,11 @@ namespace MSHTML
         /// </summary>
         public bool onrowexit(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onrowexitDelegate != null)
             {
-                bResult = m_onrowexitDelegate(a);
+                return m_onrowexitDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -346,12 +333,11 @@ namespace MSHTML
         /// </summary>
         public bool ondrag(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondragDelegate != null)
             {
-                bResult = m_ondragDelegate(a);
+                return m_ondragDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void ondragend(IHTMLEventObj a)
@@ -367,12 +353,11 @@ namespace MSHTML
         /// </summary>
         public bool ondragenter(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondragenterDelegate != null)
             {
-                bResult = m_ondragenterDelegate(a);
+                return m_ondragenterDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -381,12 +366,11 @@ namespace MSHTML
         /// </summary>
         public bool ondragover(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondragoverDelegate != null)
             {
-                bResult = m_ondragoverDelegate(a);
+                return m_ondragoverDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void ondragleave(IHTMLEventObj a)
@@ -402,12 +386,11 @@ namespace MSHTML
         /// </summary>
         public bool ondrop(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_ondropDelegate != null)
             {
-                bResult = m_ondropDelegate(a);
+                return m_ondropDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -416,12 +399,11 @@ namespace MSHTML
         /// </summary>
         public bool onbeforecut(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforecutDelegate != null)
             {
-                bResult = m_onbeforecutDelegate(a);
+                return m_onbeforecutDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -430,22 +412,20 @@ namespace MSHTML
         /// </summary>
         public bool oncut(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_oncutDelegate != null)
             {
-                bResult = m_oncutDelegate(a);
+                return m_oncutDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public bool onbeforecopy(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforecopyDelegate != null)
             {
-                bResult = m_onbeforecopyDelegate(a);
+                return m_onbeforecopyDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -453,12 +433,11 @@ namespace MSHTML
         /// </summary>
         public bool oncopy(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_oncopyDelegate != null)
             {
-                bResult = m_oncopyDelegate(a);
+                return m_oncopyDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -466,22 +445,20 @@ namespace MSHTML
         /// </summary>
         public bool onbeforepaste(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforepasteDelegate != null)
             {
-                bResult = m_onbeforepasteDelegate(a);
+                return m_onbeforepasteDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public bool onpaste(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onpasteDelegate != null)
             {
-                bResult = m_onpasteDelegate(a);
+                return m_onpasteDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -489,12 +466,11 @@ namespace MSHTML
         /// </summary>
         public bool oncontextmenu(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_oncontextmenuDelegate != null)
             {
-                bResult = m_oncontextmenuDelegate(a);
+                return m_oncontextmenuDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -593,12 +569,11 @@ namespace MSHTML
         /// </summary>
         public bool onbeforedeactivate(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforedeactivateDelegate != null)
             {
-                bResult = m_onbeforedeactivateDelegate(a);
+                return m_onbeforedeactivateDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -606,12 +581,11 @@ namespace MSHTML
         /// </summary>
         public bool onbeforeactivate(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onbeforeactivateDelegate != null)
             {
-                bResult = m_onbeforeactivateDelegate(a);
+                return m_onbeforeactivateDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void onfocusin(IHTMLEventObj a)
@@ -643,12 +617,11 @@ namespace MSHTML
         /// </summary>
         public bool oncontrolselect(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_oncontrolselectDelegate != null)
             {
-                bResult = m_oncontrolselectDelegate(a);
+                return m_oncontrolselectDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
@@ -657,12 +630,11 @@ namespace MSHTML
         /// </summary>
         public bool onmovestart(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onmovestartDelegate != null)
             {
-                bResult = m_onmovestartDelegate(a);
+                return m_onmovestartDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void onmoveend(IHTMLEventObj a)
@@ -678,12 +650,11 @@ namespace MSHTML
         /// </summary>
         public bool onresizestart(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onresizestartDelegate != null)
             {
-                bResult = m_onresizestartDelegate(a);
+                return m_onresizestartDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         public void onresizeend(IHTMLEventObj a)
@@ -700,12 +671,11 @@ namespace MSHTML
         /// </summary>
         public bool onmousewheel(IHTMLEventObj a)
         {
-            bool bResult = false;
             if (m_onmousewheelDelegate != null)
             {
-                bResult = m_onmousewheelDelegate(a);
+                return m_onmousewheelDelegate(a);
             }
-            return bResult;
+            return false;
         }
 
         /// <summary>
