@@ -99,7 +99,7 @@ namespace MSHTML
 		/// </summary>
 		public bool onhelp(IHTMLEventObj a)
 		{
-			// Traced: with no handler the conditional yields false; with a handler that returns
+			// With no handler the conditional yields false; with a handler that returns
 			// true, onhelp returns true, so the caller receives exactly the handler's answer.
 			return (m_onhelpDelegate == null ? false : m_onhelpDelegate(a));
 		}

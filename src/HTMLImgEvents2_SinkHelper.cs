@@ -35,7 +35,7 @@ public sealed partial class HTMLImgEvents2_SinkHelper : HTMLImgEvents2
         }
 
         /// <summary>
-        /// Worked case: with no handler set the caller gets false. With a handler that returns true
+        /// With no handler set the caller gets false. With a handler that returns true
         /// the caller gets true, and with one that returns false it gets false.
         /// </summary>
         public bool onclick(IHTMLEventObj a)

@@ -27,7 +27,7 @@ namespace MSHTML
         /// </summary>
         public bool onhelp()
         {
-            // Traced: with no handler the null test fails and false is returned without a call. A
+            // With no handler the null test fails and false is returned without a call. A
             // handler returning true gives true, and one returning false gives false, so the
             // caller sees exactly the handler's value.
             return m_onhelpDelegate != null && m_onhelpDelegate();

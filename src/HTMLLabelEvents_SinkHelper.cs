@@ -105,7 +105,7 @@ namespace MSHTML
 
         }
         /// <summary>
-        /// Traced: with the field null, the left side is false and the call is skipped, so onclick
+        /// With the field null, the left side is false and the call is skipped, so onclick
         /// returns false. With a handler that returns true, both sides are true and onclick returns
         /// true. The short-circuit keeps an unset field from being invoked, which would throw
         /// NullReferenceException.
